@@ -1,0 +1,1260 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using PICkitS.PICkitSFunctions;
+using mcp2221_dll_m;
+
+
+namespace MCP_GUI
+{
+	public partial class Form1 : Form
+	{
+		/// <summary>
+		/// Each private control field carries AccessedThroughProperty, which names the property
+		/// that wraps it. All reads and writes should go through that property, so that any event
+		/// wiring in the setter runs.
+		/// </summary>
+		[AccessedThroughProperty("READFIRM_RETDAT_1")]
+		private TextBox _READFIRM_RETDAT_1;
+
+		[AccessedThroughProperty("TextBox19")]
+		private TextBox _TextBox19;
+
+		[AccessedThroughProperty("READFIRM_RETDAT_0")]
+		private TextBox _READFIRM_RETDAT_0;
+
+		[AccessedThroughProperty("GroupBox36")]
+		private GroupBox _GroupBox36;
+
+		[AccessedThroughProperty("TextBox37")]
+		private TextBox _TextBox37;
+
+		[AccessedThroughProperty("GroupBox37")]
+		private GroupBox _GroupBox37;
+
+		[AccessedThroughProperty("GroupBox38")]
+		private GroupBox _GroupBox38;
+
+		[AccessedThroughProperty("FIRMWARE_BOX")]
+		private GroupBox _FIRMWARE_BOX;
+
+		[AccessedThroughProperty("Label1")]
+		private Label _Label1;
+
+		[AccessedThroughProperty("Label6")]
+		private Label _Label6;
+
+		[AccessedThroughProperty("Label5")]
+		private Label _Label5;
+
+		[AccessedThroughProperty("Label4")]
+		private Label _Label4;
+
+		[AccessedThroughProperty("Label3")]
+		private Label _Label3;
+
+		[AccessedThroughProperty("Label2")]
+		private Label _Label2;
+
+		[AccessedThroughProperty("Label8")]
+		private Label _Label8;
+
+		[AccessedThroughProperty("Label7")]
+		private Label _Label7;
+
+		[AccessedThroughProperty("READFIRM_RETDAT_7")]
+		private TextBox _READFIRM_RETDAT_7;
+
+		[AccessedThroughProperty("READFIRM_RETDAT_6")]
+		private TextBox _READFIRM_RETDAT_6;
+
+		[AccessedThroughProperty("Paged_Box")]
+		private GroupBox _Paged_Box;
+
+		[AccessedThroughProperty("GroupBox42")]
+		private GroupBox _GroupBox42;
+
+		[AccessedThroughProperty("TextBox2")]
+		private TextBox _TextBox2;
+
+		[AccessedThroughProperty("GroupBox43")]
+		private GroupBox _GroupBox43;
+
+		[AccessedThroughProperty("TextBox16")]
+		private TextBox _TextBox16;
+
+		[AccessedThroughProperty("GroupBox45")]
+		private GroupBox _GroupBox45;
+
+		[AccessedThroughProperty("TextBox22")]
+		private TextBox _TextBox22;
+
+		[AccessedThroughProperty("GroupBox46")]
+		private GroupBox _GroupBox46;
+
+		[AccessedThroughProperty("GroupBox47")]
+		private GroupBox _GroupBox47;
+
+		[AccessedThroughProperty("CURRLIM_BOX")]
+		private GroupBox _CURRLIM_BOX;
+
+		[AccessedThroughProperty("GroupBox61")]
+		private GroupBox _GroupBox61;
+
+		[AccessedThroughProperty("TextBox15")]
+		private TextBox _TextBox15;
+
+		[AccessedThroughProperty("GroupBox63")]
+		private GroupBox _GroupBox63;
+
+		[AccessedThroughProperty("TextBox25")]
+		private TextBox _TextBox25;
+
+		[AccessedThroughProperty("GroupBox64")]
+		private GroupBox _GroupBox64;
+
+		[AccessedThroughProperty("GroupBox65")]
+		private GroupBox _GroupBox65;
+
+		[AccessedThroughProperty("OPP_BOX")]
+		private GroupBox _OPP_BOX;
+
+		[AccessedThroughProperty("GroupBox49")]
+		private GroupBox _GroupBox49;
+
+		[AccessedThroughProperty("TextBox9")]
+		private TextBox _TextBox9;
+
+		[AccessedThroughProperty("GroupBox51")]
+		private GroupBox _GroupBox51;
+
+		[AccessedThroughProperty("TextBox12")]
+		private TextBox _TextBox12;
+
+		[AccessedThroughProperty("GroupBox52")]
+		private GroupBox _GroupBox52;
+
+		[AccessedThroughProperty("GroupBox53")]
+		private GroupBox _GroupBox53;
+
+		[AccessedThroughProperty("GroupBox66")]
+		private GroupBox _GroupBox66;
+
+		[AccessedThroughProperty("Page_Write")]
+		private Button _Page_Write;
+
+		[AccessedThroughProperty("GroupBox67")]
+		private GroupBox _GroupBox67;
+
+		[AccessedThroughProperty("TextBox14")]
+		private TextBox _TextBox14;
+
+		[AccessedThroughProperty("GroupBox3")]
+		private GroupBox _GroupBox3;
+
+		[AccessedThroughProperty("VOUT_BOX")]
+		private GroupBox _VOUT_BOX;
+
+		[AccessedThroughProperty("GroupBox48")]
+		private GroupBox _GroupBox48;
+
+		[AccessedThroughProperty("GroupBox72")]
+		private GroupBox _GroupBox72;
+
+		[AccessedThroughProperty("TextBox5")]
+		private TextBox _TextBox5;
+
+		[AccessedThroughProperty("GroupBox73")]
+		private GroupBox _GroupBox73;
+
+		[AccessedThroughProperty("Vout_Read")]
+		private Button _Vout_Read;
+
+		[AccessedThroughProperty("GroupBox74")]
+		private GroupBox _GroupBox74;
+
+		[AccessedThroughProperty("TextBox33")]
+		private TextBox _TextBox33;
+
+		[AccessedThroughProperty("GroupBox57")]
+		private GroupBox _GroupBox57;
+
+		[AccessedThroughProperty("TextBox20")]
+		private TextBox _TextBox20;
+
+		[AccessedThroughProperty("VOUT_SA_R")]
+		private TextBox _VOUT_SA_R;
+
+		[AccessedThroughProperty("GroupBox58")]
+		private GroupBox _GroupBox58;
+
+		[AccessedThroughProperty("VOUT_CB")]
+		private TextBox _VOUT_CB;
+
+		[AccessedThroughProperty("GroupBox59")]
+		private GroupBox _GroupBox59;
+
+		[AccessedThroughProperty("VOUT_SA_W")]
+		private TextBox _VOUT_SA_W;
+
+		[AccessedThroughProperty("GroupBox68")]
+		private GroupBox _GroupBox68;
+
+		[AccessedThroughProperty("GroupBox69")]
+		private GroupBox _GroupBox69;
+
+		[AccessedThroughProperty("TextBox21")]
+		private TextBox _TextBox21;
+
+		[AccessedThroughProperty("GroupBox70")]
+		private GroupBox _GroupBox70;
+
+		[AccessedThroughProperty("GroupBox71")]
+		private GroupBox _GroupBox71;
+
+		[AccessedThroughProperty("TextBox24")]
+		private TextBox _TextBox24;
+
+		[AccessedThroughProperty("Opp_Read")]
+		private Button _Opp_Read;
+
+		[AccessedThroughProperty("GroupBox54")]
+		private GroupBox _GroupBox54;
+
+		[AccessedThroughProperty("GroupBox75")]
+		private GroupBox _GroupBox75;
+
+		/// <summary>
+		/// Most control properties only store and return the field. Only Paged_Box, CURRLIM_BOX,
+		/// OPP_BOX, VOUT_BOX, Page_Write, Vout_Read and Opp_Read attach handlers. Writing any of
+		/// those fields directly would leave its events unwired.
+		/// </summary>
+		internal virtual TextBox READFIRM_RETDAT_1
+		{
+			get
+			{
+				return _READFIRM_RETDAT_1;
+			}
+			// Synchronized makes the setter lock on this form instance. Two threads therefore
+			// cannot interleave a detach and an attach. The getter takes no lock.
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_READFIRM_RETDAT_1 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox19
+		{
+			get
+			{
+				return _TextBox19;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox19 = value;
+			}
+		}
+
+		internal virtual TextBox READFIRM_RETDAT_0
+		{
+			get
+			{
+				return _READFIRM_RETDAT_0;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_READFIRM_RETDAT_0 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox36
+		{
+			get
+			{
+				return _GroupBox36;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox36 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox37
+		{
+			get
+			{
+				return _TextBox37;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox37 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox37
+		{
+			get
+			{
+				return _GroupBox37;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox37 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox38
+		{
+			get
+			{
+				return _GroupBox38;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox38 = value;
+			}
+		}
+
+		internal virtual GroupBox FIRMWARE_BOX
+		{
+			get
+			{
+				return _FIRMWARE_BOX;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_FIRMWARE_BOX = value;
+			}
+		}
+
+		internal virtual Label Label1
+		{
+			get
+			{
+				return _Label1;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label1 = value;
+			}
+		}
+
+		internal virtual Label Label6
+		{
+			get
+			{
+				return _Label6;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label6 = value;
+			}
+		}
+
+		internal virtual Label Label5
+		{
+			get
+			{
+				return _Label5;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label5 = value;
+			}
+		}
+
+		internal virtual Label Label4
+		{
+			get
+			{
+				return _Label4;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label4 = value;
+			}
+		}
+
+		internal virtual Label Label3
+		{
+			get
+			{
+				return _Label3;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label3 = value;
+			}
+		}
+
+		internal virtual Label Label2
+		{
+			get
+			{
+				return _Label2;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label2 = value;
+			}
+		}
+
+		internal virtual Label Label8
+		{
+			get
+			{
+				return _Label8;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label8 = value;
+			}
+		}
+
+		internal virtual Label Label7
+		{
+			get
+			{
+				return _Label7;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_Label7 = value;
+			}
+		}
+
+		internal virtual TextBox READFIRM_RETDAT_7
+		{
+			get
+			{
+				return _READFIRM_RETDAT_7;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_READFIRM_RETDAT_7 = value;
+			}
+		}
+
+		internal virtual TextBox READFIRM_RETDAT_6
+		{
+			get
+			{
+				return _READFIRM_RETDAT_6;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_READFIRM_RETDAT_6 = value;
+			}
+		}
+
+		/// <summary>
+		/// The Enter handler is attached only through this setter. A Paged_Box built and added to
+		/// the form without being assigned here never calls Paged_Box_Enter.
+		/// </summary>
+		internal virtual GroupBox Paged_Box
+		{
+			get
+			{
+				return _Paged_Box;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				// Assigning Paged_Box moves its Enter handler from the old control to the new one,
+				// so code can swap the group box without unhooking events by hand. A fresh
+				// delegate can still unsubscribe, because delegates compare equal when they wrap
+				// the same method on the same instance.
+				EventHandler obj = new EventHandler(Paged_Box_Enter);
+				GroupBox groupBox = _Paged_Box;
+				if (groupBox != null)
+				{
+					// Detach from the outgoing box before the field changes. If this were skipped,
+					// a box that was replaced but still on the form would go on raising
+					// Paged_Box_Enter.
+					groupBox.Enter -= obj;
+				}
+				// The field changes between the detach and the attach. If the order were changed,
+				// the handler could end up on the wrong box, or on both.
+				_Paged_Box = value;
+				groupBox = _Paged_Box;
+				// Assigning null only detaches, so the handler is never attached to a null box.
+				// The same null check guards every setter below that wires events.
+				if (groupBox != null)
+				{
+					// If the same box is assigned again, it is detached and reattached, so
+					// Paged_Box_Enter still runs once per Enter rather than twice.
+					groupBox.Enter += obj;
+				}
+			}
+		}
+
+		internal virtual GroupBox GroupBox42
+		{
+			get
+			{
+				return _GroupBox42;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox42 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox2
+		{
+			get
+			{
+				return _TextBox2;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox2 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox43
+		{
+			get
+			{
+				return _GroupBox43;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox43 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox16
+		{
+			get
+			{
+				return _TextBox16;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox16 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox45
+		{
+			get
+			{
+				return _GroupBox45;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox45 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox22
+		{
+			get
+			{
+				return _TextBox22;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox22 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox46
+		{
+			get
+			{
+				return _GroupBox46;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox46 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox47
+		{
+			get
+			{
+				return _GroupBox47;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox47 = value;
+			}
+		}
+
+		internal virtual GroupBox CURRLIM_BOX
+		{
+			get
+			{
+				return _CURRLIM_BOX;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				// This follows the same detach, swap and attach order as Paged_Box, for
+				// CURRLIM_BOX_Enter. Any change to the order must be made in every wiring setter
+				// together.
+				EventHandler obj = new EventHandler(CURRLIM_BOX_Enter);
+				GroupBox groupBox = _CURRLIM_BOX;
+				if (groupBox != null)
+				{
+					groupBox.Enter -= obj;
+				}
+				_CURRLIM_BOX = value;
+				groupBox = _CURRLIM_BOX;
+				if (groupBox != null)
+				{
+					groupBox.Enter += obj;
+				}
+			}
+		}
+
+		internal virtual GroupBox GroupBox61
+		{
+			get
+			{
+				return _GroupBox61;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox61 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox15
+		{
+			get
+			{
+				return _TextBox15;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox15 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox63
+		{
+			get
+			{
+				return _GroupBox63;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox63 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox25
+		{
+			get
+			{
+				return _TextBox25;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox25 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox64
+		{
+			get
+			{
+				return _GroupBox64;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox64 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox65
+		{
+			get
+			{
+				return _GroupBox65;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox65 = value;
+			}
+		}
+
+		internal virtual GroupBox OPP_BOX
+		{
+			get
+			{
+				return _OPP_BOX;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				// This follows the same detach, swap and attach order for OPP_BOX_Enter.
+				EventHandler obj = new EventHandler(OPP_BOX_Enter);
+				GroupBox groupBox = _OPP_BOX;
+				if (groupBox != null)
+				{
+					groupBox.Enter -= obj;
+				}
+				_OPP_BOX = value;
+				groupBox = _OPP_BOX;
+				if (groupBox != null)
+				{
+					groupBox.Enter += obj;
+				}
+			}
+		}
+
+		internal virtual GroupBox GroupBox49
+		{
+			get
+			{
+				return _GroupBox49;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox49 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox9
+		{
+			get
+			{
+				return _TextBox9;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox9 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox51
+		{
+			get
+			{
+				return _GroupBox51;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox51 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox12
+		{
+			get
+			{
+				return _TextBox12;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox12 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox52
+		{
+			get
+			{
+				return _GroupBox52;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox52 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox53
+		{
+			get
+			{
+				return _GroupBox53;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox53 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox66
+		{
+			get
+			{
+				return _GroupBox66;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox66 = value;
+			}
+		}
+
+		/// <summary>
+		/// Page_Write is the only button here that writes to a module. Its Click handler exists
+		/// only while a non-null button has been assigned through this property.
+		/// </summary>
+		internal virtual Button Page_Write
+		{
+			get
+			{
+				return _Page_Write;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				// Page_Write's Click is bound to Page_Module_Write, a method whose name differs
+				// from the button's. Search for the property, not the handler name, when tracing
+				// what the button does.
+				EventHandler obj = new EventHandler(Page_Module_Write);
+				Button button = _Page_Write;
+				if (button != null)
+				{
+					button.Click -= obj;
+				}
+				_Page_Write = value;
+				button = _Page_Write;
+				if (button != null)
+				{
+					button.Click += obj;
+				}
+			}
+		}
+
+		internal virtual GroupBox GroupBox67
+		{
+			get
+			{
+				return _GroupBox67;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox67 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox14
+		{
+			get
+			{
+				return _TextBox14;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox14 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox3
+		{
+			get
+			{
+				return _GroupBox3;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox3 = value;
+			}
+		}
+
+		internal virtual GroupBox VOUT_BOX
+		{
+			get
+			{
+				return _VOUT_BOX;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				// This follows the same detach, swap and attach order for VOUT_BOX_Enter.
+				EventHandler obj = new EventHandler(VOUT_BOX_Enter);
+				GroupBox groupBox = _VOUT_BOX;
+				if (groupBox != null)
+				{
+					groupBox.Enter -= obj;
+				}
+				_VOUT_BOX = value;
+				groupBox = _VOUT_BOX;
+				if (groupBox != null)
+				{
+					groupBox.Enter += obj;
+				}
+			}
+		}
+
+		internal virtual GroupBox GroupBox48
+		{
+			get
+			{
+				return _GroupBox48;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox48 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox72
+		{
+			get
+			{
+				return _GroupBox72;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox72 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox5
+		{
+			get
+			{
+				return _TextBox5;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox5 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox73
+		{
+			get
+			{
+				return _GroupBox73;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox73 = value;
+			}
+		}
+
+		internal virtual Button Vout_Read
+		{
+			get
+			{
+				return _Vout_Read;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				// Vout_Read's Click runs Vout_Read_Click, using the same detach, swap and attach
+				// order.
+				EventHandler obj = new EventHandler(Vout_Read_Click);
+				Button button = _Vout_Read;
+				if (button != null)
+				{
+					button.Click -= obj;
+				}
+				_Vout_Read = value;
+				button = _Vout_Read;
+				if (button != null)
+				{
+					button.Click += obj;
+				}
+			}
+		}
+
+		internal virtual GroupBox GroupBox74
+		{
+			get
+			{
+				return _GroupBox74;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox74 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox33
+		{
+			get
+			{
+				return _TextBox33;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox33 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox57
+		{
+			get
+			{
+				return _GroupBox57;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox57 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox20
+		{
+			get
+			{
+				return _TextBox20;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox20 = value;
+			}
+		}
+
+		internal virtual TextBox VOUT_SA_R
+		{
+			get
+			{
+				return _VOUT_SA_R;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_VOUT_SA_R = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox58
+		{
+			get
+			{
+				return _GroupBox58;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox58 = value;
+			}
+		}
+
+		internal virtual TextBox VOUT_CB
+		{
+			get
+			{
+				return _VOUT_CB;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_VOUT_CB = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox59
+		{
+			get
+			{
+				return _GroupBox59;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox59 = value;
+			}
+		}
+
+		internal virtual TextBox VOUT_SA_W
+		{
+			get
+			{
+				return _VOUT_SA_W;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_VOUT_SA_W = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox68
+		{
+			get
+			{
+				return _GroupBox68;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox68 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox69
+		{
+			get
+			{
+				return _GroupBox69;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox69 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox21
+		{
+			get
+			{
+				return _TextBox21;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox21 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox70
+		{
+			get
+			{
+				return _GroupBox70;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox70 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox71
+		{
+			get
+			{
+				return _GroupBox71;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox71 = value;
+			}
+		}
+
+		internal virtual TextBox TextBox24
+		{
+			get
+			{
+				return _TextBox24;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_TextBox24 = value;
+			}
+		}
+
+		/// <summary>
+		/// Replacing Opp_Read at run time moves Operation_Read to the new button. The old button,
+		/// if it is still shown, stops doing anything when clicked.
+		/// </summary>
+		internal virtual Button Opp_Read
+		{
+			get
+			{
+				return _Opp_Read;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				// Opp_Read's Click is bound to Operation_Read, not to a handler named after the
+				// button. The wiring follows the same detach, swap and attach order.
+				EventHandler obj = new EventHandler(Operation_Read);
+				Button button = _Opp_Read;
+				if (button != null)
+				{
+					button.Click -= obj;
+				}
+				_Opp_Read = value;
+				button = _Opp_Read;
+				if (button != null)
+				{
+					button.Click += obj;
+				}
+			}
+		}
+
+		internal virtual GroupBox GroupBox54
+		{
+			get
+			{
+				return _GroupBox54;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox54 = value;
+			}
+		}
+
+		internal virtual GroupBox GroupBox75
+		{
+			get
+			{
+				return _GroupBox75;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_GroupBox75 = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,1263 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using mcp2221_dll_m_dotnetv4_x86;
+
+namespace MCP_GUI
+{
+    public partial class Form1 : Form
+    {
+        #region "Window Management"
+
+        /// <summary>
+        /// Plain controls such as this one are only stored and returned by their property, and no
+        /// event is wired. Any handler for them must be attached elsewhere.
+        /// </summary>
+        private TextBox _TextBox7;
+        /// <summary>
+        /// The property is internal virtual, so a derived form can override it. An override that
+        /// skips the base setter loses the lock and, on the wired controls, the event hookup.
+        /// </summary>
+        internal virtual TextBox TextBox7
+        {
+            // The getter takes no lock, so it can see a value while another thread is inside the
+            // synchronized setter. Controls should still be touched only on the UI thread.
+            get
+            {
+                return _TextBox7;
+            }
+
+            // Synchronized locks on the form instance for the whole setter, so two threads cannot
+            // interleave the detach, swap and attach steps. Every other property of this form
+            // takes the same lock, so a long setter blocks all of them.
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox7 = value;
+            }
+        }
+
+        private GroupBox _GroupBox76;
+
+        internal virtual GroupBox GroupBox76
+        {
+            get
+            {
+                return _GroupBox76;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox76 = value;
+            }
+        }
+
+        /// <summary>
+        /// This button is the only control here whose property attaches a Click handler.
+        /// CURRLIM_READ_Click runs only while the button is assigned through this property.
+        /// </summary>
+        private Button _CURRLIM_READ;
+
+        internal virtual Button CURRLIM_READ
+        {
+            get
+            {
+                return _CURRLIM_READ;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                // The handler is read into a local first so that the same delegate is removed and
+                // added. Delegate equality compares target and method, so this removal drops the
+                // handler that an earlier assignment attached.
+                EventHandler eventHandler = CURRLIM_READ_Click;
+                // Detach from the outgoing button before the field is overwritten. Without this, a
+                // replaced button would keep calling CURRLIM_READ_Click and hold this form alive
+                // through its Click list.
+                if (_CURRLIM_READ != null)
+                {
+                    _CURRLIM_READ.Click -= eventHandler;
+                }
+
+                // The field must change between the detach and the attach. Swapping the order
+                // would detach from the new button and leave the old one wired.
+                _CURRLIM_READ = value;
+                // Assigning null leaves the form with no Click handler for this button, and later
+                // reads of CURRLIM_READ return null.
+                if (_CURRLIM_READ != null)
+                {
+                    _CURRLIM_READ.Click += eventHandler;
+                }
+            }
+        }
+
+        private GroupBox _GroupBox77;
+
+        internal virtual GroupBox GroupBox77
+        {
+            get
+            {
+                return _GroupBox77;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox77 = value;
+            }
+        }
+
+        private TextBox _TextBox39;
+
+        internal virtual TextBox TextBox39
+        {
+            get
+            {
+                return _TextBox39;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox39 = value;
+            }
+        }
+
+        private GroupBox _VMODE_BOX;
+
+        internal virtual GroupBox VMODE_BOX
+        {
+            get
+            {
+                return _VMODE_BOX;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                // This is the same detach, swap and attach sequence as the button setter, here for
+                // the group box Enter event. Enter fires when focus moves into the box or one of
+                // its children, so VMODE_BOX_Enter runs on focus changes and not on clicks.
+                EventHandler eventHandler = VMODE_BOX_Enter;
+                if (_VMODE_BOX != null)
+                {
+                    _VMODE_BOX.Enter -= eventHandler;
+                }
+
+                // The field changes only after the old box is detached, so a group box replaced at
+                // run time stops raising VMODE_BOX_Enter.
+                _VMODE_BOX = value;
+                if (_VMODE_BOX != null)
+                {
+                    _VMODE_BOX.Enter += eventHandler;
+                }
+            }
+        }
+
+        private GroupBox _GroupBox78;
+
+        internal virtual GroupBox GroupBox78
+        {
+            get
+            {
+                return _GroupBox78;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox78 = value;
+            }
+        }
+
+        private TextBox _TextBox10;
+
+        internal virtual TextBox TextBox10
+        {
+            get
+            {
+                return _TextBox10;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox10 = value;
+            }
+        }
+
+        private GroupBox _GroupBox79;
+
+        internal virtual GroupBox GroupBox79
+        {
+            get
+            {
+                return _GroupBox79;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox79 = value;
+            }
+        }
+
+        private TextBox _TextBox48;
+
+        internal virtual TextBox TextBox48
+        {
+            get
+            {
+                return _TextBox48;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox48 = value;
+            }
+        }
+
+        private GroupBox _GroupBox81;
+
+        internal virtual GroupBox GroupBox81
+        {
+            get
+            {
+                return _GroupBox81;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox81 = value;
+            }
+        }
+
+        private TextBox _TextBox78;
+
+        internal virtual TextBox TextBox78
+        {
+            get
+            {
+                return _TextBox78;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox78 = value;
+            }
+        }
+
+        private GroupBox _GroupBox82;
+
+        internal virtual GroupBox GroupBox82
+        {
+            get
+            {
+                return _GroupBox82;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox82 = value;
+            }
+        }
+
+        private GroupBox _GroupBox83;
+
+        internal virtual GroupBox GroupBox83
+        {
+            get
+            {
+                return _GroupBox83;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox83 = value;
+            }
+        }
+
+        private GroupBox _STATUS_BOX;
+
+        internal virtual GroupBox STATUS_BOX
+        {
+            get
+            {
+                return _STATUS_BOX;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                // STATUS_BOX_Enter is wired and unwired in the same order as the other Enter
+                // handlers. Reassigning the same box detaches and reattaches the handler, so it is
+                // never attached twice.
+                EventHandler eventHandler = STATUS_BOX_Enter;
+                if (_STATUS_BOX != null)
+                {
+                    _STATUS_BOX.Enter -= eventHandler;
+                }
+
+                // A null value is accepted and simply leaves STATUS_BOX with no Enter
+                // subscription.
+                _STATUS_BOX = value;
+                if (_STATUS_BOX != null)
+                {
+                    _STATUS_BOX.Enter += eventHandler;
+                }
+            }
+        }
+
+        private GroupBox _GroupBox102;
+
+        internal virtual GroupBox GroupBox102
+        {
+            get
+            {
+                return _GroupBox102;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox102 = value;
+            }
+        }
+
+        private TextBox _TextBox29;
+
+        internal virtual TextBox TextBox29
+        {
+            get
+            {
+                return _TextBox29;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox29 = value;
+            }
+        }
+
+        private GroupBox _GroupBox103;
+
+        internal virtual GroupBox GroupBox103
+        {
+            get
+            {
+                return _GroupBox103;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox103 = value;
+            }
+        }
+
+        private TextBox _TextBox51;
+
+        internal virtual TextBox TextBox51
+        {
+            get
+            {
+                return _TextBox51;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox51 = value;
+            }
+        }
+
+        private GroupBox _GroupBox105;
+
+        internal virtual GroupBox GroupBox105
+        {
+            get
+            {
+                return _GroupBox105;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox105 = value;
+            }
+        }
+
+        private TextBox _TextBox56;
+
+        internal virtual TextBox TextBox56
+        {
+            get
+            {
+                return _TextBox56;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox56 = value;
+            }
+        }
+
+        private GroupBox _GroupBox106;
+
+        internal virtual GroupBox GroupBox106
+        {
+            get
+            {
+                return _GroupBox106;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox106 = value;
+            }
+        }
+
+        private GroupBox _GroupBox107;
+
+        internal virtual GroupBox GroupBox107
+        {
+            get
+            {
+                return _GroupBox107;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox107 = value;
+            }
+        }
+
+        private GroupBox _READ_TEMP_BOX;
+
+        internal virtual GroupBox READ_TEMP_BOX
+        {
+            get
+            {
+                return _READ_TEMP_BOX;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                // READ_TEMP_BOX_Enter follows the detach, swap, attach order. If the detach step
+                // were removed, reassigning the property would make the handler run twice for
+                // every Enter.
+                EventHandler eventHandler = READ_TEMP_BOX_Enter;
+                if (_READ_TEMP_BOX != null)
+                {
+                    _READ_TEMP_BOX.Enter -= eventHandler;
+                }
+
+                _READ_TEMP_BOX = value;
+                if (_READ_TEMP_BOX != null)
+                {
+                    _READ_TEMP_BOX.Enter += eventHandler;
+                }
+            }
+        }
+
+        private GroupBox _GroupBox96;
+
+        internal virtual GroupBox GroupBox96
+        {
+            get
+            {
+                return _GroupBox96;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox96 = value;
+            }
+        }
+
+        private TextBox _TextBox27;
+
+        internal virtual TextBox TextBox27
+        {
+            get
+            {
+                return _TextBox27;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox27 = value;
+            }
+        }
+
+        private GroupBox _GroupBox97;
+
+        internal virtual GroupBox GroupBox97
+        {
+            get
+            {
+                return _GroupBox97;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox97 = value;
+            }
+        }
+
+        private TextBox _TextBox47;
+
+        internal virtual TextBox TextBox47
+        {
+            get
+            {
+                return _TextBox47;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox47 = value;
+            }
+        }
+
+        private GroupBox _GroupBox99;
+
+        internal virtual GroupBox GroupBox99
+        {
+            get
+            {
+                return _GroupBox99;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox99 = value;
+            }
+        }
+
+        private TextBox _TextBox54;
+
+        internal virtual TextBox TextBox54
+        {
+            get
+            {
+                return _TextBox54;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox54 = value;
+            }
+        }
+
+        private GroupBox _GroupBox100;
+
+        internal virtual GroupBox GroupBox100
+        {
+            get
+            {
+                return _GroupBox100;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox100 = value;
+            }
+        }
+
+        private GroupBox _GroupBox101;
+
+        internal virtual GroupBox GroupBox101
+        {
+            get
+            {
+                return _GroupBox101;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox101 = value;
+            }
+        }
+
+        private GroupBox _IOUT_BOX;
+
+        internal virtual GroupBox IOUT_BOX
+        {
+            get
+            {
+                return _IOUT_BOX;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                // IOUT_BOX_Enter is kept on exactly one group box at a time by this setter.
+                // Writing the field directly, and not through this property, would skip the
+                // wiring.
+                EventHandler eventHandler = IOUT_BOX_Enter;
+                if (_IOUT_BOX != null)
+                {
+                    _IOUT_BOX.Enter -= eventHandler;
+                }
+
+                _IOUT_BOX = value;
+                if (_IOUT_BOX != null)
+                {
+                    _IOUT_BOX.Enter += eventHandler;
+                }
+            }
+        }
+
+        private GroupBox _GroupBox90;
+
+        internal virtual GroupBox GroupBox90
+        {
+            get
+            {
+                return _GroupBox90;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox90 = value;
+            }
+        }
+
+        private TextBox _TextBox26;
+
+        internal virtual TextBox TextBox26
+        {
+            get
+            {
+                return _TextBox26;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox26 = value;
+            }
+        }
+
+        private GroupBox _GroupBox91;
+
+        internal virtual GroupBox GroupBox91
+        {
+            get
+            {
+                return _GroupBox91;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox91 = value;
+            }
+        }
+
+        private TextBox _TextBox42;
+
+        internal virtual TextBox TextBox42
+        {
+            get
+            {
+                return _TextBox42;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox42 = value;
+            }
+        }
+
+        private GroupBox _GroupBox93;
+
+        internal virtual GroupBox GroupBox93
+        {
+            get
+            {
+                return _GroupBox93;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox93 = value;
+            }
+        }
+
+        private TextBox _TextBox50;
+
+        internal virtual TextBox TextBox50
+        {
+            get
+            {
+                return _TextBox50;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox50 = value;
+            }
+        }
+
+        private GroupBox _GroupBox94;
+
+        internal virtual GroupBox GroupBox94
+        {
+            get
+            {
+                return _GroupBox94;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox94 = value;
+            }
+        }
+
+        /// <summary>
+        /// The BOX property follows the plain pattern and has no Enter handler, unlike the named
+        /// status and reading boxes around it.
+        /// </summary>
+        private GroupBox _BOX;
+
+        internal virtual GroupBox BOX
+        {
+            get
+            {
+                return _BOX;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _BOX = value;
+            }
+        }
+
+        private GroupBox _VOLT_BOX;
+
+        internal virtual GroupBox VOLT_BOX
+        {
+            get
+            {
+                return _VOLT_BOX;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                // VOLT_BOX_Enter is wired only through this setter. Code that assigns _VOLT_BOX
+                // directly leaves the box without its Enter handler.
+                EventHandler eventHandler = VOLT_BOX_Enter;
+                if (_VOLT_BOX != null)
+                {
+                    _VOLT_BOX.Enter -= eventHandler;
+                }
+
+                _VOLT_BOX = value;
+                if (_VOLT_BOX != null)
+                {
+                    _VOLT_BOX.Enter += eventHandler;
+                }
+            }
+        }
+
+        private GroupBox _GroupBox84;
+
+        internal virtual GroupBox GroupBox84
+        {
+            get
+            {
+                return _GroupBox84;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox84 = value;
+            }
+        }
+
+        private TextBox _TextBox40;
+
+        internal virtual TextBox TextBox40
+        {
+            get
+            {
+                return _TextBox40;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox40 = value;
+            }
+        }
+
+        private GroupBox _GroupBox85;
+
+        internal virtual GroupBox GroupBox85
+        {
+            get
+            {
+                return _GroupBox85;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox85 = value;
+            }
+        }
+
+        private TextBox _TextBox41;
+
+        internal virtual TextBox TextBox41
+        {
+            get
+            {
+                return _TextBox41;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox41 = value;
+            }
+        }
+
+        private GroupBox _GroupBox87;
+
+        internal virtual GroupBox GroupBox87
+        {
+            get
+            {
+                return _GroupBox87;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox87 = value;
+            }
+        }
+
+        private TextBox _TextBox45;
+
+        internal virtual TextBox TextBox45
+        {
+            get
+            {
+                return _TextBox45;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox45 = value;
+            }
+        }
+
+        private GroupBox _GroupBox88;
+
+        internal virtual GroupBox GroupBox88
+        {
+            get
+            {
+                return _GroupBox88;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox88 = value;
+            }
+        }
+
+        private GroupBox _GroupBox89;
+
+        internal virtual GroupBox GroupBox89
+        {
+            get
+            {
+                return _GroupBox89;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox89 = value;
+            }
+        }
+
+        private GroupBox _GroupBox5;
+
+        internal virtual GroupBox GroupBox5
+        {
+            get
+            {
+                return _GroupBox5;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox5 = value;
+            }
+        }
+
+        /// <summary>
+        /// Details2 and Details3 are RichTextBox controls, not TextBox, so code that writes
+        /// returned data must use the RichTextBox members for formatting.
+        /// </summary>
+        private RichTextBox _Details2;
+
+        internal virtual RichTextBox Details2
+        {
+            get
+            {
+                return _Details2;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Details2 = value;
+            }
+        }
+
+        private GroupBox _GroupBox1;
+
+        internal virtual GroupBox GroupBox1
+        {
+            get
+            {
+                return _GroupBox1;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox1 = value;
+            }
+        }
+
+        private RichTextBox _Details3;
+
+        internal virtual RichTextBox Details3
+        {
+            get
+            {
+                return _Details3;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _Details3 = value;
+            }
+        }
+
+        private GroupBox _GroupBox4;
+
+        internal virtual GroupBox GroupBox4
+        {
+            get
+            {
+                return _GroupBox4;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox4 = value;
+            }
+        }
+
+        private TextBox _slots1;
+
+        internal virtual TextBox slots1
+        {
+            get
+            {
+                return _slots1;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _slots1 = value;
+            }
+        }
+
+        private TextBox _TextBox62;
+
+        internal virtual TextBox TextBox62
+        {
+            get
+            {
+                return _TextBox62;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox62 = value;
+            }
+        }
+
+        private TextBox _modsum6;
+
+        internal virtual TextBox modsum6
+        {
+            get
+            {
+                return _modsum6;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _modsum6 = value;
+            }
+        }
+
+        private TextBox _modsum5;
+
+        internal virtual TextBox modsum5
+        {
+            get
+            {
+                return _modsum5;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _modsum5 = value;
+            }
+        }
+
+        private TextBox _modsum4;
+
+        internal virtual TextBox modsum4
+        {
+            get
+            {
+                return _modsum4;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _modsum4 = value;
+            }
+        }
+
+        private TextBox _TextBox66;
+
+        internal virtual TextBox TextBox66
+        {
+            get
+            {
+                return _TextBox66;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox66 = value;
+            }
+        }
+
+        private TextBox _TextBox67;
+
+        internal virtual TextBox TextBox67
+        {
+            get
+            {
+                return _TextBox67;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox67 = value;
+            }
+        }
+
+        private TextBox _TextBox68;
+
+        internal virtual TextBox TextBox68
+        {
+            get
+            {
+                return _TextBox68;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox68 = value;
+            }
+        }
+
+        /// <summary>
+        /// This box holds the returned voltage data. It has no change handler, so nothing reacts
+        /// when its text is written.
+        /// </summary>
+        private TextBox _VOLT_RET_DATA_1;
+
+        internal virtual TextBox VOLT_RET_DATA_1
+        {
+            get
+            {
+                return _VOLT_RET_DATA_1;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _VOLT_RET_DATA_1 = value;
+            }
+        }
+
+        /// <summary>
+        /// This box holds the returned output-current data. Like the other result boxes it is a
+        /// bare store with no events.
+        /// </summary>
+        private TextBox _IOUT_RET_DAT_1;
+
+        internal virtual TextBox IOUT_RET_DAT_1
+        {
+            get
+            {
+                return _IOUT_RET_DAT_1;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _IOUT_RET_DAT_1 = value;
+            }
+        }
+
+        /// <summary>
+        /// This box holds the returned temperature data and is set only through the plain setter
+        /// below.
+        /// </summary>
+        private TextBox _TEMP_RET_DATA1;
+
+        internal virtual TextBox TEMP_RET_DATA1
+        {
+            get
+            {
+                return _TEMP_RET_DATA1;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TEMP_RET_DATA1 = value;
+            }
+        }
+
+        private GroupBox _GroupBox7;
+
+        internal virtual GroupBox GroupBox7
+        {
+            get
+            {
+                return _GroupBox7;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _GroupBox7 = value;
+            }
+        }
+
+        /// <summary>
+        /// OTP and PG are plain text boxes. Their property setters add no events or validation, so
+        /// whatever text the reading code writes is shown as is.
+        /// </summary>
+        private TextBox _OTP;
+
+        internal virtual TextBox OTP
+        {
+            get
+            {
+                return _OTP;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _OTP = value;
+            }
+        }
+
+        private TextBox _TextBox55;
+
+        internal virtual TextBox TextBox55
+        {
+            get
+            {
+                return _TextBox55;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _TextBox55 = value;
+            }
+        }
+
+        private TextBox _PG;
+
+        internal virtual TextBox PG
+        {
+            get
+            {
+                return _PG;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                _PG = value;
+            }
+        }
+        #endregion
+    }
+}
