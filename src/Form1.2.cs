@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 namespace MCP_GUI
 {
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : Form
     {
         /// <summary>

@@ -4,7 +4,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using MCP_GUI.My;
 namespace MCP_GUI
 {
-	[DesignerGenerated()]
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 

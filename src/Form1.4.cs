@@ -64,6 +64,7 @@ namespace MCP_GUI
             {
                 Interaction.MsgBox("No PMBus/USB Bridge found. \r\n\r\nExiting GUI", MsgBoxStyle.OkOnly, null);
                 Close();
+                return;
             }
 
             //If using MCP2221 open connection once so it remains open for the whole runtime of GUI
@@ -130,6 +131,7 @@ namespace MCP_GUI
                 {
                     Interaction.MsgBox("No CoolX Found.\r\n\r\nExiting GUI.", MsgBoxStyle.OkOnly, null);
                     Close();
+                    return;
                 }
 
                 i++;

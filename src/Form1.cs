@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.FileIO;
-using PICkitS_DLL;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
@@ -883,8 +882,7 @@ namespace MCP_GUI
     private bool CoolX1800;
     private bool CoolX600;
     /// <summary>
-    /// Each command code is a single byte and defaults to 0. A command sent before its field is
-    /// assigned goes out with code 0.
+    /// Each command code is a single byte, assigned in the constructor.
     /// </summary>
     private byte MFR_ID_CMD;
     private byte Module_ID_CMD;
@@ -899,5 +897,24 @@ namespace MCP_GUI
     private byte Read_Vout_CMD;
     private byte Vout_Mode_CMD;
     private byte Status_Word_CMD;
+
+    public Form1()
+    {
+      Load += GUI_Load;
+      Page_CMD = 0x00;
+      Operation_CMD = 0x01;
+      Vout_Mode_CMD = 0x20;
+      Vout_Command_CMD = 0x21;
+      Status_Word_CMD = 0x79;
+      Read_Vout_CMD = 0x8B;
+      Read_Iout_CMD = 0x8C;
+      Read_Temperature_CMD = 0x8D;
+      MFR_ID_CMD = 0x99;
+      MFR_Model_CMD = 0x9A;
+      Module_ID_CMD = 0xD0;
+      Ilimit_Trim_CMD = 0xD1;
+      Firmware_Revision_CMD = 0xD2;
+      InitializeComponent();
+    }
   }
 }

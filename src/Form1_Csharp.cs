@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using mcp2221_dll_m_dotnetv4_x86;
 
 namespace MCP_GUI
 {
@@ -15,7 +14,6 @@ namespace MCP_GUI
         /// Plain controls such as this one are only stored and returned by their property, and no
         /// event is wired. Any handler for them must be attached elsewhere.
         /// </summary>
-        private TextBox _TextBox7;
         /// <summary>
         /// The property is internal virtual, so a derived form can override it. An override that
         /// skips the base setter loses the lock and, on the wired controls, the event hookup.
@@ -39,8 +37,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox76;
-
         internal virtual GroupBox GroupBox76
         {
             get
@@ -59,7 +55,6 @@ namespace MCP_GUI
         /// This button is the only control here whose property attaches a Click handler.
         /// CURRLIM_READ_Click runs only while the button is assigned through this property.
         /// </summary>
-        private Button _CURRLIM_READ;
 
         internal virtual Button CURRLIM_READ
         {
@@ -95,8 +90,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox77;
-
         internal virtual GroupBox GroupBox77
         {
             get
@@ -111,8 +104,6 @@ namespace MCP_GUI
             }
         }
 
-        private TextBox _TextBox39;
-
         internal virtual TextBox TextBox39
         {
             get
@@ -126,8 +117,6 @@ namespace MCP_GUI
                 _TextBox39 = value;
             }
         }
-
-        private GroupBox _VMODE_BOX;
 
         internal virtual GroupBox VMODE_BOX
         {
@@ -158,8 +147,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox78;
-
         internal virtual GroupBox GroupBox78
         {
             get
@@ -173,8 +160,6 @@ namespace MCP_GUI
                 _GroupBox78 = value;
             }
         }
-
-        private TextBox _TextBox10;
 
         internal virtual TextBox TextBox10
         {
@@ -190,8 +175,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox79;
-
         internal virtual GroupBox GroupBox79
         {
             get
@@ -205,8 +188,6 @@ namespace MCP_GUI
                 _GroupBox79 = value;
             }
         }
-
-        private TextBox _TextBox48;
 
         internal virtual TextBox TextBox48
         {
@@ -222,8 +203,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox81;
-
         internal virtual GroupBox GroupBox81
         {
             get
@@ -237,8 +216,6 @@ namespace MCP_GUI
                 _GroupBox81 = value;
             }
         }
-
-        private TextBox _TextBox78;
 
         internal virtual TextBox TextBox78
         {
@@ -254,8 +231,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox82;
-
         internal virtual GroupBox GroupBox82
         {
             get
@@ -270,8 +245,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox83;
-
         internal virtual GroupBox GroupBox83
         {
             get
@@ -285,8 +258,6 @@ namespace MCP_GUI
                 _GroupBox83 = value;
             }
         }
-
-        private GroupBox _STATUS_BOX;
 
         internal virtual GroupBox STATUS_BOX
         {
@@ -317,8 +288,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox102;
-
         internal virtual GroupBox GroupBox102
         {
             get
@@ -332,8 +301,6 @@ namespace MCP_GUI
                 _GroupBox102 = value;
             }
         }
-
-        private TextBox _TextBox29;
 
         internal virtual TextBox TextBox29
         {
@@ -349,8 +316,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox103;
-
         internal virtual GroupBox GroupBox103
         {
             get
@@ -364,8 +329,6 @@ namespace MCP_GUI
                 _GroupBox103 = value;
             }
         }
-
-        private TextBox _TextBox51;
 
         internal virtual TextBox TextBox51
         {
@@ -381,8 +344,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox105;
-
         internal virtual GroupBox GroupBox105
         {
             get
@@ -396,8 +357,6 @@ namespace MCP_GUI
                 _GroupBox105 = value;
             }
         }
-
-        private TextBox _TextBox56;
 
         internal virtual TextBox TextBox56
         {
@@ -413,8 +372,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox106;
-
         internal virtual GroupBox GroupBox106
         {
             get
@@ -429,8 +386,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox107;
-
         internal virtual GroupBox GroupBox107
         {
             get
@@ -444,8 +399,6 @@ namespace MCP_GUI
                 _GroupBox107 = value;
             }
         }
-
-        private GroupBox _READ_TEMP_BOX;
 
         internal virtual GroupBox READ_TEMP_BOX
         {
@@ -474,8 +427,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox96;
-
         internal virtual GroupBox GroupBox96
         {
             get
@@ -489,8 +440,6 @@ namespace MCP_GUI
                 _GroupBox96 = value;
             }
         }
-
-        private TextBox _TextBox27;
 
         internal virtual TextBox TextBox27
         {
@@ -506,8 +455,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox97;
-
         internal virtual GroupBox GroupBox97
         {
             get
@@ -521,8 +468,6 @@ namespace MCP_GUI
                 _GroupBox97 = value;
             }
         }
-
-        private TextBox _TextBox47;
 
         internal virtual TextBox TextBox47
         {
@@ -538,8 +483,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox99;
-
         internal virtual GroupBox GroupBox99
         {
             get
@@ -553,8 +496,6 @@ namespace MCP_GUI
                 _GroupBox99 = value;
             }
         }
-
-        private TextBox _TextBox54;
 
         internal virtual TextBox TextBox54
         {
@@ -570,8 +511,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox100;
-
         internal virtual GroupBox GroupBox100
         {
             get
@@ -586,8 +525,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox101;
-
         internal virtual GroupBox GroupBox101
         {
             get
@@ -601,8 +538,6 @@ namespace MCP_GUI
                 _GroupBox101 = value;
             }
         }
-
-        private GroupBox _IOUT_BOX;
 
         internal virtual GroupBox IOUT_BOX
         {
@@ -631,8 +566,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox90;
-
         internal virtual GroupBox GroupBox90
         {
             get
@@ -646,8 +579,6 @@ namespace MCP_GUI
                 _GroupBox90 = value;
             }
         }
-
-        private TextBox _TextBox26;
 
         internal virtual TextBox TextBox26
         {
@@ -663,8 +594,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox91;
-
         internal virtual GroupBox GroupBox91
         {
             get
@@ -678,8 +607,6 @@ namespace MCP_GUI
                 _GroupBox91 = value;
             }
         }
-
-        private TextBox _TextBox42;
 
         internal virtual TextBox TextBox42
         {
@@ -695,8 +622,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox93;
-
         internal virtual GroupBox GroupBox93
         {
             get
@@ -711,8 +636,6 @@ namespace MCP_GUI
             }
         }
 
-        private TextBox _TextBox50;
-
         internal virtual TextBox TextBox50
         {
             get
@@ -726,8 +649,6 @@ namespace MCP_GUI
                 _TextBox50 = value;
             }
         }
-
-        private GroupBox _GroupBox94;
 
         internal virtual GroupBox GroupBox94
         {
@@ -747,7 +668,6 @@ namespace MCP_GUI
         /// The BOX property follows the plain pattern and has no Enter handler, unlike the named
         /// status and reading boxes around it.
         /// </summary>
-        private GroupBox _BOX;
 
         internal virtual GroupBox BOX
         {
@@ -762,8 +682,6 @@ namespace MCP_GUI
                 _BOX = value;
             }
         }
-
-        private GroupBox _VOLT_BOX;
 
         internal virtual GroupBox VOLT_BOX
         {
@@ -791,8 +709,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox84;
-
         internal virtual GroupBox GroupBox84
         {
             get
@@ -806,8 +722,6 @@ namespace MCP_GUI
                 _GroupBox84 = value;
             }
         }
-
-        private TextBox _TextBox40;
 
         internal virtual TextBox TextBox40
         {
@@ -823,8 +737,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox85;
-
         internal virtual GroupBox GroupBox85
         {
             get
@@ -838,8 +750,6 @@ namespace MCP_GUI
                 _GroupBox85 = value;
             }
         }
-
-        private TextBox _TextBox41;
 
         internal virtual TextBox TextBox41
         {
@@ -855,8 +765,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox87;
-
         internal virtual GroupBox GroupBox87
         {
             get
@@ -870,8 +778,6 @@ namespace MCP_GUI
                 _GroupBox87 = value;
             }
         }
-
-        private TextBox _TextBox45;
 
         internal virtual TextBox TextBox45
         {
@@ -887,8 +793,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox88;
-
         internal virtual GroupBox GroupBox88
         {
             get
@@ -903,8 +807,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox89;
-
         internal virtual GroupBox GroupBox89
         {
             get
@@ -918,8 +820,6 @@ namespace MCP_GUI
                 _GroupBox89 = value;
             }
         }
-
-        private GroupBox _GroupBox5;
 
         internal virtual GroupBox GroupBox5
         {
@@ -939,7 +839,6 @@ namespace MCP_GUI
         /// Details2 and Details3 are RichTextBox controls, not TextBox, so code that writes
         /// returned data must use the RichTextBox members for formatting.
         /// </summary>
-        private RichTextBox _Details2;
 
         internal virtual RichTextBox Details2
         {
@@ -955,8 +854,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox1;
-
         internal virtual GroupBox GroupBox1
         {
             get
@@ -970,8 +867,6 @@ namespace MCP_GUI
                 _GroupBox1 = value;
             }
         }
-
-        private RichTextBox _Details3;
 
         internal virtual RichTextBox Details3
         {
@@ -987,8 +882,6 @@ namespace MCP_GUI
             }
         }
 
-        private GroupBox _GroupBox4;
-
         internal virtual GroupBox GroupBox4
         {
             get
@@ -1002,8 +895,6 @@ namespace MCP_GUI
                 _GroupBox4 = value;
             }
         }
-
-        private TextBox _slots1;
 
         internal virtual TextBox slots1
         {
@@ -1019,8 +910,6 @@ namespace MCP_GUI
             }
         }
 
-        private TextBox _TextBox62;
-
         internal virtual TextBox TextBox62
         {
             get
@@ -1034,8 +923,6 @@ namespace MCP_GUI
                 _TextBox62 = value;
             }
         }
-
-        private TextBox _modsum6;
 
         internal virtual TextBox modsum6
         {
@@ -1051,8 +938,6 @@ namespace MCP_GUI
             }
         }
 
-        private TextBox _modsum5;
-
         internal virtual TextBox modsum5
         {
             get
@@ -1066,8 +951,6 @@ namespace MCP_GUI
                 _modsum5 = value;
             }
         }
-
-        private TextBox _modsum4;
 
         internal virtual TextBox modsum4
         {
@@ -1083,8 +966,6 @@ namespace MCP_GUI
             }
         }
 
-        private TextBox _TextBox66;
-
         internal virtual TextBox TextBox66
         {
             get
@@ -1099,8 +980,6 @@ namespace MCP_GUI
             }
         }
 
-        private TextBox _TextBox67;
-
         internal virtual TextBox TextBox67
         {
             get
@@ -1114,8 +993,6 @@ namespace MCP_GUI
                 _TextBox67 = value;
             }
         }
-
-        private TextBox _TextBox68;
 
         internal virtual TextBox TextBox68
         {
@@ -1135,7 +1012,6 @@ namespace MCP_GUI
         /// This box holds the returned voltage data. It has no change handler, so nothing reacts
         /// when its text is written.
         /// </summary>
-        private TextBox _VOLT_RET_DATA_1;
 
         internal virtual TextBox VOLT_RET_DATA_1
         {
@@ -1155,7 +1031,6 @@ namespace MCP_GUI
         /// This box holds the returned output-current data. Like the other result boxes it is a
         /// bare store with no events.
         /// </summary>
-        private TextBox _IOUT_RET_DAT_1;
 
         internal virtual TextBox IOUT_RET_DAT_1
         {
@@ -1175,7 +1050,6 @@ namespace MCP_GUI
         /// This box holds the returned temperature data and is set only through the plain setter
         /// below.
         /// </summary>
-        private TextBox _TEMP_RET_DATA1;
 
         internal virtual TextBox TEMP_RET_DATA1
         {
@@ -1190,8 +1064,6 @@ namespace MCP_GUI
                 _TEMP_RET_DATA1 = value;
             }
         }
-
-        private GroupBox _GroupBox7;
 
         internal virtual GroupBox GroupBox7
         {
@@ -1211,7 +1083,6 @@ namespace MCP_GUI
         /// OTP and PG are plain text boxes. Their property setters add no events or validation, so
         /// whatever text the reading code writes is shown as is.
         /// </summary>
-        private TextBox _OTP;
 
         internal virtual TextBox OTP
         {
@@ -1227,8 +1098,6 @@ namespace MCP_GUI
             }
         }
 
-        private TextBox _TextBox55;
-
         internal virtual TextBox TextBox55
         {
             get
@@ -1242,8 +1111,6 @@ namespace MCP_GUI
                 _TextBox55 = value;
             }
         }
-
-        private TextBox _PG;
 
         internal virtual TextBox PG
         {
