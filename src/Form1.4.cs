@@ -175,9 +175,9 @@ namespace MCP_GUI
                         if ((AllData[0] < 15) && !PICKIT)
                             Interaction.MsgBox("Firmware not compatible. Requires rev 15+. Detected rev" + AllData[0], MsgBoxStyle.OkOnly, null);
 
-                        // Indexes 2 to 5 are checked for the "No Module Found" message. All zero
-                        // means none of them reports a revision.
-                        if ((AllData[2] == 0) & (AllData[3] == 0) & (AllData[4] == 0) & (AllData[5] == 0))
+                        // Indexes 1 to 4 (the slots) are checked for the "No Module Found" message.
+                        // All zero means none of them reports a revision.
+                        if ((AllData[1] == 0) & (AllData[2] == 0) & (AllData[3] == 0) & (AllData[4] == 0))
                             Interaction.MsgBox("No Module Found", MsgBoxStyle.OkOnly, null);
 
                         slots.Text = Convert.ToString(4);
@@ -202,7 +202,7 @@ namespace MCP_GUI
                     }
                     else if (CoolX1800)
                     {
-                        if ((AllData[2] == 0) & (AllData[3] == 0) & (AllData[4] == 0) & (AllData[5] == 0) & (AllData[6] == 0) & (AllData[7] == 0))
+                        if ((AllData[1] == 0) & (AllData[2] == 0) & (AllData[3] == 0) & (AllData[4] == 0) & (AllData[5] == 0) & (AllData[6] == 0))
                             Interaction.MsgBox("No Module Found", MsgBoxStyle.OkOnly, null);
 
                         slots.Text = Convert.ToString(6);

@@ -24,7 +24,7 @@ namespace Stubs
                 {
                     string path = Environment.GetEnvironmentVariable("COOLX_SIM");
                     if (string.IsNullOrEmpty(path))
-                        path = Path.Combine(Path.GetDirectoryName(typeof(CoolXSupply).Assembly.Location), "coolx.txt");
+                        path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "coolx.txt");
                     Load(path);
                 }
                 return current;
