@@ -3,7 +3,6 @@
 // Its settings come from a key=value file: the one named by the environment variable COOLX_SIM,
 // else coolx.txt beside this assembly.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -16,7 +15,7 @@ namespace Stubs
         private static CoolXSupply current;
 
         /// <summary>The supply on the bus, loaded from its settings on first use.</summary>
-        public static CoolXSupply Current
+        internal static CoolXSupply Current
         {
             get
             {
@@ -47,7 +46,7 @@ namespace Stubs
         public byte[] Operation;
         public ushort[] VoutCommand;
         public ushort[] IlimitTrim;
-        public const byte VoutMode = 0x18;
+        private const byte VoutMode = 0x18;
 
         /// <summary>Every transfer addressed on the bus, answered or not.</summary>
         public int Transfers;
@@ -86,8 +85,8 @@ namespace Stubs
             return v.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? Convert.ToInt32(v.Substring(2), 16) : int.Parse(v);
         }
 
-        public bool HasMcp2221 { get { return Bridge == "mcp2221" || Bridge == "both"; } }
-        public bool HasPickit { get { return Bridge == "pickit" || Bridge == "both"; } }
+        internal bool HasMcp2221 { get { return Bridge == "mcp2221" || Bridge == "both"; } }
+        internal bool HasPickit { get { return Bridge == "pickit" || Bridge == "both"; } }
 
         private bool OutputOn { get { return Page < Operation.Length && (Operation[Page] & 0x80) != 0; } }
 
@@ -97,7 +96,7 @@ namespace Stubs
         }
 
         /// <summary>PMBus LINEAR11: 5-bit exponent and 11-bit mantissa, both two's complement.</summary>
-        public static ushort Linear11(double value)
+        private static ushort Linear11(double value)
         {
             int exponent = -16;
             while (exponent < 15 && Math.Abs(Math.Round(value / Math.Pow(2, exponent))) > 1023)
@@ -115,7 +114,7 @@ namespace Stubs
         /// Answers a read of a command: a byte, a word (low byte first) or a block (count byte
         /// first). Null when the address or the command gets no answer.
         /// </summary>
-        public byte[] Read(byte address, byte command)
+        internal byte[] Read(byte address, byte command)
         {
             Transfers++;
             if (address != Address)
@@ -141,7 +140,7 @@ namespace Stubs
         }
 
         /// <summary>Takes a write of a command's data; false when it gets no answer.</summary>
-        public bool Write(byte address, byte command, byte[] data)
+        internal bool Write(byte address, byte command, byte[] data)
         {
             Transfers++;
             if (address != Address)

@@ -10,9 +10,9 @@ namespace mcp2221_dll_m
     public static class MCP2221
     {
         /// <summary>Returned when nothing answers at the address.</summary>
-        public const int E_NO_ANSWER = -2;
+        private const int E_NO_ANSWER = -2;
         /// <summary>Returned when the handle is not an open one.</summary>
-        public const int E_NOT_OPEN = -1;
+        private const int E_NOT_OPEN = -1;
 
         private static readonly HashSet<IntPtr> open = new HashSet<IntPtr>();
         private static int nextHandle = 1;

@@ -51,6 +51,20 @@ namespace MCP_GUI.Tests
             return form;
         }
 
+        public static Form1 Start(Func<Form1, TabPage> tab)
+        {
+            var form = Start();
+            form.TabControl1.SelectedTab = tab(form);
+            return form;
+        }
+
+        /// <summary>Moves the focus into a control, as a user's click or tab does.</summary>
+        public static void Enter(Control control)
+        {
+            control.Focus();
+            Application.DoEvents();
+        }
+
         public static List<string> Dialogs(Action action)
         {
             var texts = new List<string>();

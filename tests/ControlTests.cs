@@ -9,11 +9,9 @@ namespace MCP_GUI.Tests
         public void ReadPage()
         {
             var supply = Bench.Supply();
-            using (var form = Bench.Start())
+            using (var form = Bench.Start(f => f.TabPage2))
             {
-                form.TabControl1.SelectedTab = form.TabPage2;
-                form.Page_Read.Focus();
-                Application.DoEvents();
+                Bench.Enter(form.Page_Read);
                 Assert.StartsWith("Page Module (0x00)", form.Details2.Text);
                 form.Page_Read.PerformClick();
                 Assert.Equal("Slot A ", form.Paged.Text);
@@ -29,9 +27,8 @@ namespace MCP_GUI.Tests
         public void WritePageMovesTheSupplyAndTheSummaries()
         {
             var supply = Bench.Supply();
-            using (var form = Bench.Start())
+            using (var form = Bench.Start(f => f.TabPage2))
             {
-                form.TabControl1.SelectedTab = form.TabPage2;
                 form.PAGE_WR.SelectedIndex = 1;
                 form.Page_Write.PerformClick();
                 Assert.Equal(2, supply.Page);
@@ -50,9 +47,8 @@ namespace MCP_GUI.Tests
         public void SelectPageAndSelectStatusSendNothing()
         {
             var supply = Bench.Supply();
-            using (var form = Bench.Start())
+            using (var form = Bench.Start(f => f.TabPage2))
             {
-                form.TabControl1.SelectedTab = form.TabPage2;
                 form.Page_Read.PerformClick();
                 form.Opp_Read.PerformClick();
                 Assert.Equal("Select Page", form.PAGE_WR.Text);
@@ -68,11 +64,9 @@ namespace MCP_GUI.Tests
         public void WriteAndReadOperation()
         {
             var supply = Bench.Supply();
-            using (var form = Bench.Start())
+            using (var form = Bench.Start(f => f.TabPage2))
             {
-                form.TabControl1.SelectedTab = form.TabPage2;
-                form.Opp_Read.Focus();
-                Application.DoEvents();
+                Bench.Enter(form.Opp_Read);
                 Assert.StartsWith(" Operation Command (0x01)", form.Details2.Text);
                 form.ComboBox2.SelectedIndex = 1;
                 form.Opp_Write.PerformClick();
@@ -93,11 +87,9 @@ namespace MCP_GUI.Tests
         public void WriteAndReadVoutCommand()
         {
             var supply = Bench.Supply();
-            using (var form = Bench.Start())
+            using (var form = Bench.Start(f => f.TabPage2))
             {
-                form.TabControl1.SelectedTab = form.TabPage2;
-                form.Vout_Read.Focus();
-                Application.DoEvents();
+                Bench.Enter(form.Vout_Read);
                 Assert.StartsWith("VOUT Command (0x21)", form.Details2.Text);
                 form.VOUT.Text = "5.5";
                 form.Vout_Write.PerformClick();
@@ -113,9 +105,8 @@ namespace MCP_GUI.Tests
         public void VoutOutsideTheModuleRangeIsRefused()
         {
             var supply = Bench.Supply();
-            using (var form = Bench.Start())
+            using (var form = Bench.Start(f => f.TabPage2))
             {
-                form.TabControl1.SelectedTab = form.TabPage2;
                 int transfers = supply.Transfers;
                 form.VOUT.Text = "6.5";
                 var dialogs = Bench.Dialogs(() => form.Vout_Write.PerformClick());
@@ -130,11 +121,9 @@ namespace MCP_GUI.Tests
         public void WriteAndReadCurrentLimit()
         {
             var supply = Bench.Supply();
-            using (var form = Bench.Start())
+            using (var form = Bench.Start(f => f.TabPage2))
             {
-                form.TabControl1.SelectedTab = form.TabPage2;
-                form.CURRLIM_READ.Focus();
-                Application.DoEvents();
+                Bench.Enter(form.CURRLIM_READ);
                 Assert.StartsWith("Current Limit (0xD1)", form.Details2.Text);
                 form.CURRLIM.Text = "12.5";
                 form.CURRLIM_WRITE.PerformClick();
@@ -149,9 +138,8 @@ namespace MCP_GUI.Tests
         public void CurrentLimitAboveTheModelMaximumOrNotANumberIsRefused()
         {
             var supply = Bench.Supply();
-            using (var form = Bench.Start())
+            using (var form = Bench.Start(f => f.TabPage2))
             {
-                form.TabControl1.SelectedTab = form.TabPage2;
                 foreach (string amps in new[] { "21", "-1", "1O" })
                 {
                     form.CURRLIM.Text = amps;

@@ -5,19 +5,13 @@ namespace MCP_GUI.Tests
 {
     public class IdentificationTests
     {
-        static void Enter(Control control)
-        {
-            control.Focus();
-            Application.DoEvents();
-        }
-
         [Fact]
         public void ReadManufacturerId()
         {
             Bench.Supply();
             using (var form = Bench.Start())
             {
-                Enter(form.READMANID);
+                Bench.Enter(form.READMANID);
                 Assert.StartsWith("MFR_ID (0x99)", form.Details.Text);
                 form.READMANID.PerformClick();
                 Assert.Equal("Dorranor", form.MANID.Text);
@@ -32,7 +26,7 @@ namespace MCP_GUI.Tests
             Bench.Supply();
             using (var form = Bench.Start())
             {
-                Enter(form.READMANMOD);
+                Bench.Enter(form.READMANMOD);
                 Assert.StartsWith("MFR_MODEL (0x9A)", form.Details.Text);
                 form.READMANMOD.PerformClick();
                 Assert.Equal("CX06", form.MANMOD.Text);
@@ -47,7 +41,7 @@ namespace MCP_GUI.Tests
             Bench.Supply();
             using (var form = Bench.Start())
             {
-                Enter(form.FIRM);
+                Bench.Enter(form.FIRM);
                 Assert.StartsWith("Read Firmware Revision (0xD2)", form.Details.Text);
                 form.FIRM.PerformClick();
                 Assert.Equal(new[] { "15", "3", "3", "", "3", "2" }, new[] { form.FIRM_0.Text, form.FIRM_1.Text, form.FIRM_2.Text, form.FIRM_3.Text, form.FIRM_4.Text, form.FIRM_5.Text });
@@ -77,7 +71,7 @@ namespace MCP_GUI.Tests
             var supply = Bench.Supply();
             using (var form = Bench.Start())
             {
-                Enter(form.READMODID);
+                Bench.Enter(form.READMODID);
                 Assert.StartsWith(" READ MODULE ID (0xD0)", form.Details.Text);
                 form.READMODID.PerformClick();
                 Assert.Equal("CmA", form.ID.Text);

@@ -6,26 +6,13 @@ namespace MCP_GUI.Tests
 {
     public class MonitoringTests
     {
-        static Form1 Start()
-        {
-            var form = Bench.Start();
-            form.TabControl1.SelectedTab = form.TabPage3;
-            return form;
-        }
-
-        static void Enter(Control control)
-        {
-            control.Focus();
-            Application.DoEvents();
-        }
-
         [Fact]
         public void ReadTemperature()
         {
             Bench.Supply();
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage3))
             {
-                Enter(form.READTEMP);
+                Bench.Enter(form.READTEMP);
                 Assert.StartsWith("READ TEMP (0x8D)", form.Details3.Text);
                 form.READTEMP.PerformClick();
                 Assert.Equal("35.5 C", form.TEMP.Text);
@@ -37,7 +24,7 @@ namespace MCP_GUI.Tests
         public void ReadTemperatureBelowZero()
         {
             Bench.Supply("temperature=-12.25");
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage3))
             {
                 form.READTEMP.PerformClick();
                 Assert.Equal("-12.25 C", form.TEMP.Text);
@@ -48,9 +35,9 @@ namespace MCP_GUI.Tests
         public void ReadOutputCurrent()
         {
             Bench.Supply();
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage3))
             {
-                Enter(form.READ_IOUT);
+                Bench.Enter(form.READ_IOUT);
                 Assert.StartsWith("READ IOUT (0x8C)", form.Details3.Text);
                 form.READ_IOUT.PerformClick();
                 Assert.Equal("2.5 A", form.IOUT.Text);
@@ -62,7 +49,7 @@ namespace MCP_GUI.Tests
         public void ReadOutputCurrentBelowZeroAndAboveTheMantissa()
         {
             var supply = Bench.Supply("iout=-1.5");
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage3))
             {
                 form.READ_IOUT.PerformClick();
                 Assert.Equal("-1.5 A", form.IOUT.Text);
@@ -76,9 +63,9 @@ namespace MCP_GUI.Tests
         public void ReadOutputVoltageFollowsTheCommandWhileOn()
         {
             var supply = Bench.Supply();
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage3))
             {
-                Enter(form.READ_VOUT);
+                Bench.Enter(form.READ_VOUT);
                 Assert.StartsWith("Read VOUT (0x8B)", form.Details3.Text);
                 supply.VoutCommand[1] = 1280;
                 form.READ_VOUT.PerformClick();
@@ -94,9 +81,9 @@ namespace MCP_GUI.Tests
         public void ReadVoutModeGivesANegativeExponent()
         {
             Bench.Supply();
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage3))
             {
-                Enter(form.VMODE);
+                Bench.Enter(form.VMODE);
                 Assert.StartsWith("VOUT Mode (0x20)", form.Details3.Text);
                 form.VMODE.PerformClick();
                 Assert.Equal("-8", form.VMODE_EX.Text);
@@ -108,9 +95,9 @@ namespace MCP_GUI.Tests
         public void ReadStatusWord()
         {
             var supply = Bench.Supply();
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage3))
             {
-                Enter(form.Button11);
+                Bench.Enter(form.Button11);
                 Assert.StartsWith("STATUS WORD (0x79)", form.Details3.Text);
                 form.Button11.PerformClick();
                 Assert.Equal(new[] { "No OTP Detected", "Power Good" }, new[] { form.OTP.Text, form.PG.Text });

@@ -7,13 +7,6 @@ namespace MCP_GUI.Tests
 {
     public class QuickCommandTests
     {
-        static Form1 Start()
-        {
-            var form = Bench.Start();
-            form.TabControl1.SelectedTab = form.TabPage4;
-            return form;
-        }
-
         static T Row<T>(Form1 form, string name, int n)
         {
             return (T)typeof(Form1).GetProperty(name + n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -42,7 +35,7 @@ namespace MCP_GUI.Tests
         public void ChoosingACommandShowsItsDataField()
         {
             Bench.Supply();
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage4))
             {
                 for (int n = 1; n <= 17; n++)
                 {
@@ -64,7 +57,7 @@ namespace MCP_GUI.Tests
         public void AllSeventeenCommandsRunInOrder()
         {
             var supply = Bench.Supply();
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage4))
             {
                 Assert.Equal(new object[] { 1, 2, 4 }, form.Combo_Page_5.Items.Cast<object>());
                 Set(form, 1, "Read Manufacturer ID");
@@ -118,7 +111,7 @@ namespace MCP_GUI.Tests
         public void TheListStopsAtTheFirstDash()
         {
             Bench.Supply();
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage4))
             {
                 Set(form, 1, "Read Module ID");
                 Set(form, 2, "-");
@@ -131,7 +124,7 @@ namespace MCP_GUI.Tests
         public void WrongDataGivesEachWriteItsErrorLine()
         {
             var supply = Bench.Supply();
-            using (var form = Start())
+            using (var form = Bench.Start(f => f.TabPage4))
             {
                 Set(form, 1, "Write Operation ", "");
                 Set(form, 2, "Write Vout Command ", "100");
