@@ -109,6 +109,10 @@ namespace MCP_GUI.Tests
             var dialogs = new List<string>();
             using (var form = Bench.Start(dialogs))
                 Assert.Equal(new[] { "No Module Found" }, dialogs);
+            Bench.Supply("mfr_model=CX18", "firmware=15,0,0,0,0,0,0,4", "modules=32,64,0,0,0,0,96");
+            dialogs.Clear();
+            using (var form = Bench.Start(dialogs))
+                Assert.Equal(new[] { "No Module Found" }, dialogs);
         }
     }
 }
