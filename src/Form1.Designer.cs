@@ -1097,7 +1097,6 @@ namespace MCP_GUI
 			this.GroupBox68.Controls.Add(this.VOUT);
 			this.VOUT.Location = new Point(6, 17);
 			this.VOUT.Size = new Size(188, 20);
-			this.VOUT.ReadOnly = true;
 			this.GroupBox57.Location = new Point(315, 62);
 			this.GroupBox57.Size = new Size(200, 45);
 			this.GroupBox57.Text = "Last Command (V)";
@@ -1160,7 +1159,6 @@ namespace MCP_GUI
 			this.GroupBox75.Controls.Add(this.CURRLIM);
 			this.CURRLIM.Location = new Point(6, 17);
 			this.CURRLIM.Size = new Size(188, 20);
-			this.CURRLIM.ReadOnly = true;
 			this.GroupBox63.Location = new Point(315, 62);
 			this.GroupBox63.Size = new Size(200, 45);
 			this.GroupBox63.Text = "Last Command (A)";

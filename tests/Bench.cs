@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using MCP_GUI;
 using Stubs;
@@ -64,6 +65,28 @@ namespace MCP_GUI.Tests
             control.Focus();
             Application.DoEvents();
         }
+
+        /// <summary>Types the text into a control from the keyboard, as a user does.</summary>
+        public static void Type(Control control, string text)
+        {
+            // SendKeys types into the window that holds the X input focus, which no window manager gives here.
+            IntPtr display = XOpenDisplay(null);
+            XSetInputFocus(display, control.FindForm().Handle, 2, IntPtr.Zero);
+            XCloseDisplay(display);
+            Enter(control);
+            SendKeys.SendWait(text);
+            Application.DoEvents();
+            Assert.Equal(text, control.Text);
+        }
+
+        [DllImport("libX11.so.6")]
+        static extern IntPtr XOpenDisplay(string name);
+
+        [DllImport("libX11.so.6")]
+        static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+
+        [DllImport("libX11.so.6")]
+        static extern int XCloseDisplay(IntPtr display);
 
         public static List<string> Dialogs(Action action)
         {

@@ -91,7 +91,7 @@ namespace MCP_GUI.Tests
             {
                 Bench.Enter(form.Vout_Read);
                 Assert.StartsWith("VOUT Command (0x21)", form.Details2.Text);
-                form.VOUT.Text = "5.5";
+                Bench.Type(form.VOUT, "5.5");
                 form.Vout_Write.PerformClick();
                 Assert.Equal(1408, supply.VoutCommand[1]);
                 Assert.Equal(new[] { "0x80", "0x5", "0x21" }, new[] { form.VOUT_RET_DAT_0.Text, form.VOUT_RET_DAT_1.Text, form.VOUT_CB.Text });
@@ -108,7 +108,7 @@ namespace MCP_GUI.Tests
             using (var form = Bench.Start(f => f.TabPage2))
             {
                 int transfers = supply.Transfers;
-                form.VOUT.Text = "6.5";
+                Bench.Type(form.VOUT, "6.5");
                 var dialogs = Bench.Dialogs(() => form.Vout_Write.PerformClick());
                 Assert.Equal(new[] { "Not acceptable voltage for this module. Voltage must be between2V-6V" }, dialogs);
                 Assert.Equal("", form.VOUT.Text);
@@ -125,7 +125,7 @@ namespace MCP_GUI.Tests
             {
                 Bench.Enter(form.CURRLIM_READ);
                 Assert.StartsWith("Current Limit (0xD1)", form.Details2.Text);
-                form.CURRLIM.Text = "12.5";
+                Bench.Type(form.CURRLIM, "12.5");
                 form.CURRLIM_WRITE.PerformClick();
                 Assert.Equal(3200, supply.IlimitTrim[1]);
                 Assert.Equal(new[] { "0x80", "0xC", "Bytes Written" }, new[] { form.CURRLIM_RET_DAT_0.Text, form.CURRLIM_RET_DAT_1.Text, form.GroupBox61.Text });
@@ -142,7 +142,7 @@ namespace MCP_GUI.Tests
             {
                 foreach (string amps in new[] { "21", "-1", "1O" })
                 {
-                    form.CURRLIM.Text = amps;
+                    Bench.Type(form.CURRLIM, amps);
                     var dialogs = Bench.Dialogs(() => form.CURRLIM_WRITE.PerformClick());
                     Assert.Equal(new[] { "Not acceptable current for this module. Current must be between 0 A-20 A" }, dialogs);
                     Assert.Equal("", form.CURRLIM.Text);
