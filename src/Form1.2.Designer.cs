@@ -20,9 +20,13 @@ namespace MCP_GUI
                     break;
             }
 
-            if (value == 0)
+            if (value == 0 | value == 255)
             {
                 return "Paged Slot Empty";
+            }
+            else if (i == lines.Length)
+            {
+                return "Module ID 0x" + Conversion.Hex(value) + " Currently Paged";
             }
             else
             {
@@ -230,7 +234,7 @@ The ID codes in the CoolX family are as follows:
                     PAGE_RET.Text = "0x" + Conversion.Hex(PagedSlotByte);
                     GroupBox43.Text = "Byte Written";
                     byte value = ReadByte(slaveaddress, Module_ID_CMD);
-                    if (value == 0 | value == 255)
+                    if (value == 0 | value == 255 | !Array.Exists(lines, l => Conversion.Val(l.Split(',')[0]) == value))
                     {
                         modsum1.Text = "N/A";
                         modsum4.Text = "N/A";
@@ -295,6 +299,8 @@ The ID codes in the CoolX family are as follows:
         public object PMWRITE(byte page_command)
         {
             My.MyProject.Application.DoEvents();
+            if (page_command < 1 | page_command > 6)
+                return "Error in Page Command. Please enter a number from 1-6 in Data Box";
             WriteByte(slaveaddress, Page_CMD, page_command);
             object PMW;
             byte verified = ReadByte(slaveaddress, Page_CMD);
@@ -304,7 +310,7 @@ The ID codes in the CoolX family are as follows:
             }
 
             byte value = ReadByte(slaveaddress, Module_ID_CMD);
-            if (value == 0 | value == 255)
+            if (value == 0 | value == 255 | !Array.Exists(lines, l => Conversion.Val(l.Split(',')[0]) == value))
             {
                 modsum1.Text = "N/A";
                 modsum4.Text = "N/A";
@@ -514,7 +520,7 @@ The page shall remain selected until another Page command is received. When read
             System.Threading.Thread.Sleep(100);
             Status = ReadByte(slaveaddress, Operation_CMD);
             OPP_RET_DATA.Text = "0x" + Conversion.Hex(Status);
-            if (Status == 128)
+            if ((Status & 128) == 128)
             {
                 OPP_STATUS.Text = "Enabled";
             }
@@ -534,7 +540,7 @@ The page shall remain selected until another Page command is received. When read
             My.MyProject.Application.DoEvents();
             byte Status = ReadByte(slaveaddress, Operation_CMD);
             char[] OPPR;
-            if (Status == 128)
+            if ((Status & 128) == 128)
             {
                 OPPR = "Enabled".ToCharArray();
             }
@@ -588,6 +594,12 @@ Disable output = 0x00
                         break;
                 }
 
+                if (i == lines.Length)
+                {
+                    Interaction.MsgBox("Module ID 0x" + Conversion.Hex(value) + " not found in Models.txt");
+                    return;
+                }
+
                 if (Conversion.Val(VOUT.Text) <= Conversions.ToDouble(line[3]) && Conversion.Val(VOUT.Text) >= Conversions.ToDouble(line[2]))
                 {
                     VoutComm = BitConverter.GetBytes((short)Math.Round(Conversion.Val(VOUT.Text) / 0.00390625));
@@ -610,7 +622,7 @@ Disable output = 0x00
             }
         }
 
-        public object VCOMMWRITE(int vout_limit)
+        public object VCOMMWRITE(double vout_limit)
         {
             My.MyProject.Application.DoEvents();
             object VCOMMW;
@@ -625,7 +637,7 @@ Disable output = 0x00
                     break;
             }
 
-            if (vout_limit <= Conversions.ToDouble(line[3]) && vout_limit >= Conversions.ToDouble(line[2]))
+            if (i < lines.Length && vout_limit <= Conversions.ToDouble(line[3]) && vout_limit >= Conversions.ToDouble(line[2]))
             {
                 VoutComm = BitConverter.GetBytes((short)Math.Round(Conversion.Val(vout_limit) / 0.00390625));
             }
@@ -709,6 +721,12 @@ The VOUT COMMAND command is used to explicitly set the output voltage of the sel
                         break;
                 }
 
+                if (i == lines.Length)
+                {
+                    Interaction.MsgBox("Module ID 0x" + Conversion.Hex(value) + " not found in Models.txt");
+                    return;
+                }
+
                 if (CoolX600)
                 {
                     Max_Current = Conversions.ToDouble(line[4]);
@@ -743,7 +761,7 @@ The VOUT COMMAND command is used to explicitly set the output voltage of the sel
             }
         }
 
-        public object CCOMMWRITE(int current_limit)
+        public object CCOMMWRITE(double current_limit)
         {
             My.MyProject.Application.DoEvents();
             object CCOMMW;
@@ -768,7 +786,7 @@ The VOUT COMMAND command is used to explicitly set the output voltage of the sel
                 Max_Current = Conversions.ToDouble(line[5]);
             }
 
-            if (current_limit >= 0 & current_limit <= Max_Current)
+            if (i < lines.Length & current_limit >= 0 & current_limit <= Max_Current)
             {
                 CurrLim = BitConverter.GetBytes((short)Math.Round(Conversion.Val(current_limit) / 0.00390625));
             }

@@ -441,7 +441,7 @@ namespace MCP_GUI
 			}
 			else if (Operators.ConditionalCompareObjectEqual(Command, "Write Vout Command ", false))
 			{
-				QCDetails.Text = Conversions.ToString(Operators.AddObject(QCDetails.Text, Operators.ConcatenateObject(Constants.vbNewLine, VCOMMWRITE(Conversions.ToInteger(Data)))));
+				QCDetails.Text = Conversions.ToString(Operators.AddObject(QCDetails.Text, Operators.ConcatenateObject(Constants.vbNewLine, VCOMMWRITE(Conversions.ToDouble(Data)))));
 			}
 			else if (Operators.ConditionalCompareObjectEqual(Command, "Read Vout Command ", false))
 			{
@@ -449,7 +449,7 @@ namespace MCP_GUI
 			}
 			else if (Operators.ConditionalCompareObjectEqual(Command, "Write Iout Command", false))
 			{
-				QCDetails.Text = Conversions.ToString(Operators.AddObject(QCDetails.Text, Operators.ConcatenateObject(Constants.vbNewLine, CCOMMWRITE(Conversions.ToInteger(Data)))));
+				QCDetails.Text = Conversions.ToString(Operators.AddObject(QCDetails.Text, Operators.ConcatenateObject(Constants.vbNewLine, CCOMMWRITE(Conversions.ToDouble(Data)))));
 			}
 			else if (Operators.ConditionalCompareObjectEqual(Command, "Read Iout Command", false))
 			{

@@ -254,16 +254,19 @@ namespace MCP_GUI
 
                     // The first installed page becomes the working page, and it is written back to
                     // the device on the next line.
-                    PAGE_WR.SelectedIndex = 0;
+                    if (PAGE_WR.Items.Count > 0)
+                    {
+                        PAGE_WR.SelectedIndex = 0;
 
-                    // The page is sent as the combo box text rather than an index.
-                    WriteByte(slaveaddress, Page_CMD, PAGE_WR.Text);
+                        // The page is sent as the combo box text rather than an index.
+                        WriteByte(slaveaddress, Page_CMD, PAGE_WR.Text);
+                    }
                     Module = ReadByte(slaveaddress, Module_ID_CMD);
 
                     if (ErrorValue >= 0)
                     {
                         //Read CVS Data and fill out all the module summaries
-                        if ((Module == 0 | Module == 16))
+                        if ((Module == 0 | Module == 16 | !Array.Exists(lines, l => Conversion.Val(l.Split(',')[0]) == Module)))
                         {
                             modsum1.Text = "";
                             modsum2.Text = "";
@@ -282,8 +285,8 @@ namespace MCP_GUI
                         {
                             string[] ModData = null;
                             byte newvalue;
-                            // The counter is a byte. If no line's ID matches, ModData is left
-                            // holding the last line's fields.
+                            // The counter is a byte. An ID that no line matches took the blank
+                            // branch above.
                             var loopTo = (byte)(lines.Length - 1);
                             for (newvalue = 0; newvalue <= loopTo; newvalue = (byte)(newvalue + 1))
                             {
@@ -716,8 +719,9 @@ namespace MCP_GUI
             if (ErrorValue >= 0)
             {
                 READID_RETDAT.Text = "0x" + Conversion.Hex(RetVal);
-                // ID 0 means an empty slot, so no file lookup is done.
-                if (RetVal == 0)
+                // ID 0 means an empty slot, and an ID with no line in the file has no name,
+                // so no file lookup is done.
+                if (RetVal == 0 | !Array.Exists(lines, l => Conversion.Val(l.Split(',')[0]) == RetVal))
                 {
                     ID.Text = "N/A";
                     READID_SA_W.Text = "0x" + Conversion.Hex(slaveaddress * 2);

@@ -115,6 +115,14 @@ namespace MCP_GUI.Tests
                 Assert.Equal(0, supply.VoutCommand[1]);
                 Assert.Equal(transfers + 1, supply.Transfers);
             }
+            supply = Bench.Supply("modules=16,200,64,0,96");
+            using (var form = Bench.Start(f => f.TabPage2))
+            {
+                Bench.Type(form.VOUT, "30");
+                var dialogs = Bench.Dialogs(() => form.Vout_Write.PerformClick());
+                Assert.Equal(new[] { "Module ID 0xC8 not found in Models.txt" }, dialogs);
+                Assert.Equal(0, supply.VoutCommand[1]);
+            }
         }
 
         [Fact]

@@ -121,6 +121,19 @@ namespace MCP_GUI.Tests
         }
 
         [Fact]
+        public void ReadModuleIdOfAnEmptyOrUnknownModuleNamesNoOtherModule()
+        {
+            Bench.Supply("modules=16,255,200,0,96");
+            using (var form = Bench.Start(f => f.TabPage4))
+            {
+                Set(form, 1, "Read Module ID");
+                Set(form, 2, "Write Page Module", "2");
+                Set(form, 3, "Read Module ID");
+                Assert.Equal(new[] { "Completed Commands:", "Paged Slot Empty", "Slot B Paged", "Module ID 0xC8 Currently Paged" }, Run(form));
+            }
+        }
+
+        [Fact]
         public void WrongDataGivesEachWriteItsErrorLine()
         {
             var supply = Bench.Supply();

@@ -113,6 +113,14 @@ namespace MCP_GUI.Tests
             dialogs.Clear();
             using (var form = Bench.Start(dialogs))
                 Assert.Equal(new[] { "No Module Found" }, dialogs);
+            Bench.Supply("firmware=15,0,0,0,0,2", "modules=16,0,0,0,0");
+            dialogs.Clear();
+            using (var form = Bench.Start(dialogs))
+            {
+                Assert.Equal(new[] { "No Module Found" }, dialogs);
+                Assert.True(form.Visible);
+                Assert.Empty(form.PAGE_WR.Items);
+            }
         }
     }
 }
