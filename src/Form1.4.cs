@@ -252,8 +252,8 @@ namespace MCP_GUI
                         }
                     }
 
-                    // The first installed page becomes the working page, and it is written back to
-                    // the device on the next line.
+                    // The first installed page, when there is one, becomes the working page, and it
+                    // is written back to the device below.
                     if (PAGE_WR.Items.Count > 0)
                     {
                         PAGE_WR.SelectedIndex = 0;
