@@ -287,7 +287,7 @@ The ID codes in the CoolX family are as follows:
             }
         }
 
-        private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void PAGE_WR_SelectedIndexChanged(object sender, EventArgs e)
         {
             PAGEMOD_SA_W.Text = string.Empty;
             PAGEMOD_CB.Text = string.Empty;

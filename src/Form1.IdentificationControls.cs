@@ -28,11 +28,6 @@ namespace MCP_GUI
         internal virtual TextBox READID_RETDAT { get; set; }
         internal virtual TextBox ID { get; set; }
 
-        /// <summary>
-        /// Whichever ComboBox is assigned here always has ComboBox1_SelectedIndexChanged attached,
-        /// and a replaced box always has it removed. So re-assigning the control never leaves a
-        /// stale or doubled subscription.
-        /// </summary>
         internal virtual ComboBox PAGE_WR
         {
             get
@@ -40,34 +35,22 @@ namespace MCP_GUI
                 return _PAGE_WR;
             }
 
-            // The setter locks on the form instance. Two concurrent assignments therefore cannot
-            // interleave their unhook and hook steps.
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // The same handler is used for both removal and attachment. Delegates compare
-                // equal by target and method, so -= finds the one added earlier.
-                EventHandler value2 = ComboBox1_SelectedIndexChanged;
-                // The field is null on the first assignment, so there is nothing to detach yet.
+                EventHandler handler = PAGE_WR_SelectedIndexChanged;
                 if (_PAGE_WR != null)
                 {
-                    // The handler is detached before the field is overwritten. After that, the old
-                    // box's selection changes no longer reach this form.
-                    _PAGE_WR.SelectedIndexChanged -= value2;
+                    _PAGE_WR.SelectedIndexChanged -= handler;
                 }
                 _PAGE_WR = value;
-                // Assigning null clears the control and leaves no handler attached anywhere.
                 if (_PAGE_WR != null)
                 {
-                    _PAGE_WR.SelectedIndexChanged += value2;
+                    _PAGE_WR.SelectedIndexChanged += handler;
                 }
             }
         }
-        /// <summary>
-        /// This follows the same wiring rule as PAGE_WR, but carries
-        /// ComboBox2_SelectedIndexChanged. Swapping or clearing the box moves or drops that
-        /// subscription with it.
-        /// </summary>
+
         internal virtual ComboBox ComboBox2
         {
             get
@@ -78,17 +61,15 @@ namespace MCP_GUI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // Removal and attachment both use one delegate, so the pair stays balanced across
-                // re-assignments.
-                EventHandler value2 = ComboBox2_SelectedIndexChanged;
+                EventHandler handler = ComboBox2_SelectedIndexChanged;
                 if (_ComboBox2 != null)
                 {
-                    _ComboBox2.SelectedIndexChanged -= value2;
+                    _ComboBox2.SelectedIndexChanged -= handler;
                 }
                 _ComboBox2 = value;
                 if (_ComboBox2 != null)
                 {
-                    _ComboBox2.SelectedIndexChanged += value2;
+                    _ComboBox2.SelectedIndexChanged += handler;
                 }
             }
         }
