@@ -21,8 +21,6 @@ namespace MCP_GUI
 			{
 				return _READFIRM_RETDAT_1;
 			}
-			// Synchronized makes the setter lock on this form instance. Two threads therefore
-			// cannot interleave a detach and an attach. The getter takes no lock.
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
@@ -251,10 +249,6 @@ namespace MCP_GUI
 			}
 		}
 
-		/// <summary>
-		/// The Enter handler is attached only through this setter. A Paged_Box built and added to
-		/// the form without being assigned here never calls Paged_Box_Enter.
-		/// </summary>
 		internal virtual GroupBox Paged_Box
 		{
 			get
@@ -264,30 +258,15 @@ namespace MCP_GUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// Assigning Paged_Box moves its Enter handler from the old control to the new one,
-				// so code can swap the group box without unhooking events by hand. A fresh
-				// delegate can still unsubscribe, because delegates compare equal when they wrap
-				// the same method on the same instance.
-				EventHandler obj = new EventHandler(Paged_Box_Enter);
-				GroupBox groupBox = _Paged_Box;
-				if (groupBox != null)
+				EventHandler handler = Paged_Box_Enter;
+				if (_Paged_Box != null)
 				{
-					// Detach from the outgoing box before the field changes. If this were skipped,
-					// a box that was replaced but still on the form would go on raising
-					// Paged_Box_Enter.
-					groupBox.Enter -= obj;
+					_Paged_Box.Enter -= handler;
 				}
-				// The field changes between the detach and the attach. If the order were changed,
-				// the handler could end up on the wrong box, or on both.
 				_Paged_Box = value;
-				groupBox = _Paged_Box;
-				// Assigning null only detaches, so the handler is never attached to a null box.
-				// The same null check guards every setter below that wires events.
-				if (groupBox != null)
+				if (_Paged_Box != null)
 				{
-					// If the same box is assigned again, it is detached and reattached, so
-					// Paged_Box_Enter still runs once per Enter rather than twice.
-					groupBox.Enter += obj;
+					_Paged_Box.Enter += handler;
 				}
 			}
 		}
@@ -405,20 +384,15 @@ namespace MCP_GUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// This follows the same detach, swap and attach order as Paged_Box, for
-				// CURRLIM_BOX_Enter. Any change to the order must be made in every wiring setter
-				// together.
-				EventHandler obj = new EventHandler(CURRLIM_BOX_Enter);
-				GroupBox groupBox = _CURRLIM_BOX;
-				if (groupBox != null)
+				EventHandler handler = CURRLIM_BOX_Enter;
+				if (_CURRLIM_BOX != null)
 				{
-					groupBox.Enter -= obj;
+					_CURRLIM_BOX.Enter -= handler;
 				}
 				_CURRLIM_BOX = value;
-				groupBox = _CURRLIM_BOX;
-				if (groupBox != null)
+				if (_CURRLIM_BOX != null)
 				{
-					groupBox.Enter += obj;
+					_CURRLIM_BOX.Enter += handler;
 				}
 			}
 		}
@@ -510,18 +484,15 @@ namespace MCP_GUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// This follows the same detach, swap and attach order for OPP_BOX_Enter.
-				EventHandler obj = new EventHandler(OPP_BOX_Enter);
-				GroupBox groupBox = _OPP_BOX;
-				if (groupBox != null)
+				EventHandler handler = OPP_BOX_Enter;
+				if (_OPP_BOX != null)
 				{
-					groupBox.Enter -= obj;
+					_OPP_BOX.Enter -= handler;
 				}
 				_OPP_BOX = value;
-				groupBox = _OPP_BOX;
-				if (groupBox != null)
+				if (_OPP_BOX != null)
 				{
-					groupBox.Enter += obj;
+					_OPP_BOX.Enter += handler;
 				}
 			}
 		}
@@ -617,10 +588,6 @@ namespace MCP_GUI
 			}
 		}
 
-		/// <summary>
-		/// Page_Write is the only button here that writes to a module. Its Click handler exists
-		/// only while a non-null button has been assigned through this property.
-		/// </summary>
 		internal virtual Button Page_Write
 		{
 			get
@@ -630,20 +597,15 @@ namespace MCP_GUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// Page_Write's Click is bound to Page_Module_Write, a method whose name differs
-				// from the button's. Search for the property, not the handler name, when tracing
-				// what the button does.
-				EventHandler obj = new EventHandler(Page_Module_Write);
-				Button button = _Page_Write;
-				if (button != null)
+				EventHandler handler = Page_Module_Write;
+				if (_Page_Write != null)
 				{
-					button.Click -= obj;
+					_Page_Write.Click -= handler;
 				}
 				_Page_Write = value;
-				button = _Page_Write;
-				if (button != null)
+				if (_Page_Write != null)
 				{
-					button.Click += obj;
+					_Page_Write.Click += handler;
 				}
 			}
 		}
@@ -696,18 +658,15 @@ namespace MCP_GUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// This follows the same detach, swap and attach order for VOUT_BOX_Enter.
-				EventHandler obj = new EventHandler(VOUT_BOX_Enter);
-				GroupBox groupBox = _VOUT_BOX;
-				if (groupBox != null)
+				EventHandler handler = VOUT_BOX_Enter;
+				if (_VOUT_BOX != null)
 				{
-					groupBox.Enter -= obj;
+					_VOUT_BOX.Enter -= handler;
 				}
 				_VOUT_BOX = value;
-				groupBox = _VOUT_BOX;
-				if (groupBox != null)
+				if (_VOUT_BOX != null)
 				{
-					groupBox.Enter += obj;
+					_VOUT_BOX.Enter += handler;
 				}
 			}
 		}
@@ -773,19 +732,15 @@ namespace MCP_GUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// Vout_Read's Click runs Vout_Read_Click, using the same detach, swap and attach
-				// order.
-				EventHandler obj = new EventHandler(Vout_Read_Click);
-				Button button = _Vout_Read;
-				if (button != null)
+				EventHandler handler = Vout_Read_Click;
+				if (_Vout_Read != null)
 				{
-					button.Click -= obj;
+					_Vout_Read.Click -= handler;
 				}
 				_Vout_Read = value;
-				button = _Vout_Read;
-				if (button != null)
+				if (_Vout_Read != null)
 				{
-					button.Click += obj;
+					_Vout_Read.Click += handler;
 				}
 			}
 		}
@@ -985,10 +940,6 @@ namespace MCP_GUI
 			}
 		}
 
-		/// <summary>
-		/// Replacing Opp_Read at run time moves Operation_Read to the new button. The old button,
-		/// if it is still shown, stops doing anything when clicked.
-		/// </summary>
 		internal virtual Button Opp_Read
 		{
 			get
@@ -998,19 +949,15 @@ namespace MCP_GUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// Opp_Read's Click is bound to Operation_Read, not to a handler named after the
-				// button. The wiring follows the same detach, swap and attach order.
-				EventHandler obj = new EventHandler(Operation_Read);
-				Button button = _Opp_Read;
-				if (button != null)
+				EventHandler handler = Operation_Read;
+				if (_Opp_Read != null)
 				{
-					button.Click -= obj;
+					_Opp_Read.Click -= handler;
 				}
 				_Opp_Read = value;
-				button = _Opp_Read;
-				if (button != null)
+				if (_Opp_Read != null)
 				{
-					button.Click += obj;
+					_Opp_Read.Click += handler;
 				}
 			}
 		}
