@@ -33,32 +33,19 @@ namespace MCP_GUI
 			get { return _READMAN_ID_BOX; }
 			set
 			{
-				// The handler is built before the old box is swapped out. The same method group
-				// gives an equal delegate, so the -= below removes the subscription the earlier
-				// setter added.
 				EventHandler handler = READMAN_ID_Enter;
-				// Unhooking the outgoing box first means a box that is replaced or set to null no
-				// longer fires READMAN_ID_Enter into this form.
 				if (_READMAN_ID_BOX != null)
 				{
 					_READMAN_ID_BOX.Enter -= handler;
 				}
 				_READMAN_ID_BOX = value;
-				// Assigning null leaves the box unhooked and is not an error. Only a non-null box
-				// gets the handler.
 				if (_READMAN_ID_BOX != null)
 				{
-					// The field is assigned before subscribing, so the handler only ever attaches
-					// to the box the getter now returns.
 					_READMAN_ID_BOX.Enter += handler;
 				}
 			}
 		}
 
-		/// <summary>
-		/// This follows the same unhook-then-hook pattern as READMAN_ID_BOX, but it is wired to
-		/// READMANID_BOX_Enter. The two boxes have separate handlers.
-		/// </summary>
 		internal virtual GroupBox READMANID_BOX
 		{
 			get { return _READMANID_BOX; }
@@ -119,17 +106,11 @@ namespace MCP_GUI
 			set { _TabPage3 = value; }
 		}
 
-		/// <summary>
-		/// For each command button, Click is routed to one read or write routine. Setting the same
-		/// button again unhooks before re-hooking, so one click still runs the routine only once.
-		/// </summary>
 		internal virtual Button READMANMOD
 		{
 			get { return _READMANMOD; }
 			set
 			{
-				// ReadManufacturerModel is bound here. The handler follows the property and not
-				// the control, so a new Button assigned to READMANMOD takes over the click.
 				EventHandler handler = ReadManufacturerModel;
 				if (_READMANMOD != null)
 				{
@@ -197,10 +178,6 @@ namespace MCP_GUI
 			}
 		}
 
-		/// <summary>
-		/// Vout_Write, CURRLIM_WRITE and Opp_Write start commands that send to the module. Because
-		/// each setter removes the old subscription, a single click sends a single command.
-		/// </summary>
 		internal virtual Button Vout_Write
 		{
 			get { return _Vout_Write; }
@@ -327,17 +304,11 @@ namespace MCP_GUI
 			}
 		}
 
-		/// <summary>
-		/// Button11 runs Status_Word. The handler name is the only thing that ties this button to
-		/// the status read.
-		/// </summary>
 		internal virtual Button Button11
 		{
 			get { return _Button11; }
 			set
 			{
-				// If this handler binding is removed, the button stays on the page but does
-				// nothing when clicked.
 				EventHandler handler = Status_Word;
 				if (_Button11 != null)
 				{
@@ -369,10 +340,6 @@ namespace MCP_GUI
 			}
 		}
 
-		/// <summary>
-		/// The text boxes hold no handlers, so their setters only store the reference. Replacing
-		/// one needs no event cleanup.
-		/// </summary>
 		internal virtual TextBox READID_SA_R
 		{
 			get { return _READID_SA_R; }
@@ -397,11 +364,6 @@ namespace MCP_GUI
 			set { _READMANMOD_SA_R = value; }
 		}
 
-		/// <summary>
-		/// The _SA_R, _CB and _SA_W boxes come in groups of three, one group per command, each
-		/// sharing a prefix such as READID, TEMP or VOLT. Keep a prefix matched across its three
-		/// boxes when adding a command.
-		/// </summary>
 		internal virtual TextBox READID_CB
 		{
 			get { return _READID_CB; }
@@ -618,9 +580,6 @@ namespace MCP_GUI
 			set { _OPP_SA_W = value; }
 		}
 
-		/// <summary>
-		/// The PAGEMOD group has only the _SA_R and _CB boxes here, with no _SA_W property.
-		/// </summary>
 		internal virtual TextBox PAGEMOD_SA_R
 		{
 			get { return _PAGEMOD_SA_R; }

@@ -8,28 +8,15 @@ namespace MCP_GUI
 {
     public partial class Form1 : Form
     {
-        #region "Window Management"
+        #region "Controls"
 
-        /// <summary>
-        /// Plain controls such as this one are only stored and returned by their property, and no
-        /// event is wired. Any handler for them must be attached elsewhere.
-        /// </summary>
-        /// <summary>
-        /// The property is internal virtual, so a derived form can override it. An override that
-        /// skips the base setter loses the lock and, on the wired controls, the event hookup.
-        /// </summary>
         internal virtual TextBox TextBox7
         {
-            // The getter takes no lock, so it can see a value while another thread is inside the
-            // synchronized setter. Controls should still be touched only on the UI thread.
             get
             {
                 return _TextBox7;
             }
 
-            // Synchronized locks on the form instance for the whole setter, so two threads cannot
-            // interleave the detach, swap and attach steps. Every other property of this form
-            // takes the same lock, so a long setter blocks all of them.
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
@@ -51,11 +38,6 @@ namespace MCP_GUI
             }
         }
 
-        /// <summary>
-        /// This button is the only control here whose property attaches a Click handler.
-        /// CURRLIM_READ_Click runs only while the button is assigned through this property.
-        /// </summary>
-
         internal virtual Button CURRLIM_READ
         {
             get
@@ -66,23 +48,13 @@ namespace MCP_GUI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // The handler is read into a local first so that the same delegate is removed and
-                // added. Delegate equality compares target and method, so this removal drops the
-                // handler that an earlier assignment attached.
                 EventHandler eventHandler = CURRLIM_READ_Click;
-                // Detach from the outgoing button before the field is overwritten. Without this, a
-                // replaced button would keep calling CURRLIM_READ_Click and hold this form alive
-                // through its Click list.
                 if (_CURRLIM_READ != null)
                 {
                     _CURRLIM_READ.Click -= eventHandler;
                 }
 
-                // The field must change between the detach and the attach. Swapping the order
-                // would detach from the new button and leave the old one wired.
                 _CURRLIM_READ = value;
-                // Assigning null leaves the form with no Click handler for this button, and later
-                // reads of CURRLIM_READ return null.
                 if (_CURRLIM_READ != null)
                 {
                     _CURRLIM_READ.Click += eventHandler;
@@ -128,17 +100,12 @@ namespace MCP_GUI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // This is the same detach, swap and attach sequence as the button setter, here for
-                // the group box Enter event. Enter fires when focus moves into the box or one of
-                // its children, so VMODE_BOX_Enter runs on focus changes and not on clicks.
                 EventHandler eventHandler = VMODE_BOX_Enter;
                 if (_VMODE_BOX != null)
                 {
                     _VMODE_BOX.Enter -= eventHandler;
                 }
 
-                // The field changes only after the old box is detached, so a group box replaced at
-                // run time stops raising VMODE_BOX_Enter.
                 _VMODE_BOX = value;
                 if (_VMODE_BOX != null)
                 {
@@ -269,17 +236,12 @@ namespace MCP_GUI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // STATUS_BOX_Enter is wired and unwired in the same order as the other Enter
-                // handlers. Reassigning the same box detaches and reattaches the handler, so it is
-                // never attached twice.
                 EventHandler eventHandler = STATUS_BOX_Enter;
                 if (_STATUS_BOX != null)
                 {
                     _STATUS_BOX.Enter -= eventHandler;
                 }
 
-                // A null value is accepted and simply leaves STATUS_BOX with no Enter
-                // subscription.
                 _STATUS_BOX = value;
                 if (_STATUS_BOX != null)
                 {
@@ -410,9 +372,6 @@ namespace MCP_GUI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // READ_TEMP_BOX_Enter follows the detach, swap, attach order. If the detach step
-                // were removed, reassigning the property would make the handler run twice for
-                // every Enter.
                 EventHandler eventHandler = READ_TEMP_BOX_Enter;
                 if (_READ_TEMP_BOX != null)
                 {
@@ -549,9 +508,6 @@ namespace MCP_GUI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // IOUT_BOX_Enter is kept on exactly one group box at a time by this setter.
-                // Writing the field directly, and not through this property, would skip the
-                // wiring.
                 EventHandler eventHandler = IOUT_BOX_Enter;
                 if (_IOUT_BOX != null)
                 {
@@ -664,11 +620,6 @@ namespace MCP_GUI
             }
         }
 
-        /// <summary>
-        /// The BOX property follows the plain pattern and has no Enter handler, unlike the named
-        /// status and reading boxes around it.
-        /// </summary>
-
         internal virtual GroupBox BOX
         {
             get
@@ -693,8 +644,6 @@ namespace MCP_GUI
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                // VOLT_BOX_Enter is wired only through this setter. Code that assigns _VOLT_BOX
-                // directly leaves the box without its Enter handler.
                 EventHandler eventHandler = VOLT_BOX_Enter;
                 if (_VOLT_BOX != null)
                 {
@@ -834,11 +783,6 @@ namespace MCP_GUI
                 _GroupBox5 = value;
             }
         }
-
-        /// <summary>
-        /// Details2 and Details3 are RichTextBox controls, not TextBox, so code that writes
-        /// returned data must use the RichTextBox members for formatting.
-        /// </summary>
 
         internal virtual RichTextBox Details2
         {
@@ -1008,11 +952,6 @@ namespace MCP_GUI
             }
         }
 
-        /// <summary>
-        /// This box holds the returned voltage data. It has no change handler, so nothing reacts
-        /// when its text is written.
-        /// </summary>
-
         internal virtual TextBox VOLT_RET_DATA_1
         {
             get
@@ -1027,11 +966,6 @@ namespace MCP_GUI
             }
         }
 
-        /// <summary>
-        /// This box holds the returned output-current data. Like the other result boxes it is a
-        /// bare store with no events.
-        /// </summary>
-
         internal virtual TextBox IOUT_RET_DAT_1
         {
             get
@@ -1045,11 +979,6 @@ namespace MCP_GUI
                 _IOUT_RET_DAT_1 = value;
             }
         }
-
-        /// <summary>
-        /// This box holds the returned temperature data and is set only through the plain setter
-        /// below.
-        /// </summary>
 
         internal virtual TextBox TEMP_RET_DATA1
         {
@@ -1078,11 +1007,6 @@ namespace MCP_GUI
                 _GroupBox7 = value;
             }
         }
-
-        /// <summary>
-        /// OTP and PG are plain text boxes. Their property setters add no events or validation, so
-        /// whatever text the reading code writes is shown as is.
-        /// </summary>
 
         internal virtual TextBox OTP
         {
