@@ -582,7 +582,7 @@ Disable output = 0x00
             My.MyProject.Application.DoEvents();
             System.Threading.Thread.Sleep(100);
             byte value, i;
-            byte[] VoutComm = new byte[2];
+            byte[] VoutComm;
             value = ReadByte(slaveaddress, Module_ID_CMD);
             if (ErrorValue >= 0)
             {
@@ -627,7 +627,7 @@ Disable output = 0x00
             My.MyProject.Application.DoEvents();
             object VCOMMW;
             byte value, i;
-            byte[] VoutComm = new byte[2];
+            byte[] VoutComm;
             value = ReadByte(slaveaddress, Module_ID_CMD);
             string[] line = default;
             for (i = 0; i <= (byte)(lines.Length - 1); i++)
@@ -683,8 +683,7 @@ Disable output = 0x00
         public object VCOMMREAD()
         {
             My.MyProject.Application.DoEvents();
-            byte[] ByteRead = new byte[2];
-            ByteRead = ReadWord(slaveaddress, Vout_Command_CMD);
+            byte[] ByteRead = ReadWord(slaveaddress, Vout_Command_CMD);
             double actual_voltage = (ByteRead[0] + (ByteRead[1] * 256)) * 0.00390625;
             return "The last Voltage Command Sent was " + Conversions.ToString(actual_voltage) + " V";
         }
@@ -708,7 +707,7 @@ The VOUT COMMAND command is used to explicitly set the output voltage of the sel
             My.MyProject.Application.DoEvents();
             System.Threading.Thread.Sleep(100);
             byte value, i;
-            byte[] CurrLim = new byte[2];
+            byte[] CurrLim;
             double Max_Current = default;
             value = ReadByte(slaveaddress, Module_ID_CMD);
             if (ErrorValue >= 0)
@@ -766,7 +765,7 @@ The VOUT COMMAND command is used to explicitly set the output voltage of the sel
             My.MyProject.Application.DoEvents();
             object CCOMMW;
             byte value, i;
-            byte[] CurrLim = new byte[2];
+            byte[] CurrLim;
             double Max_Current = default;
             value = ReadByte(slaveaddress, Module_ID_CMD);
             string[] line = default;

@@ -21,8 +21,7 @@ namespace MCP_GUI
 			MyProject.Application.DoEvents();
 			System.Threading.Thread.Sleep(100);
 
-			byte[] ReadWordResponse = new byte[2];
-			ReadWordResponse = ReadWord(slaveaddress, Ilimit_Trim_CMD);
+			byte[] ReadWordResponse = ReadWord(slaveaddress, Ilimit_Trim_CMD);
 			if (ErrorValue >= 0) {
 				double CURRLIM_VALUE;
 				CURRLIM_VALUE = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);
@@ -47,8 +46,7 @@ namespace MCP_GUI
 			object result;
 			MyProject.Application.DoEvents();
 
-			byte[] ReadWordResponse = new byte[2];
-			ReadWordResponse = ReadWord(slaveaddress, Ilimit_Trim_CMD);
+			byte[] ReadWordResponse = ReadWord(slaveaddress, Ilimit_Trim_CMD);
 			double CURRLIM;
 			CURRLIM = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);
 			result = "Last Current Limit Setting Sent  was " + Conversions.ToString(CURRLIM) + " A";
@@ -73,8 +71,7 @@ namespace MCP_GUI
 			System.Threading.Thread.Sleep(100);
 
 			double NegCheck, TEMPE;
-			byte[] ReadWordResponse = new byte[2];
-			ReadWordResponse = ReadWord(slaveaddress, Read_Temperature_CMD);
+			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Temperature_CMD);
 			if (ErrorValue >= 0) {
 				//This will check the for 2 MSBs of array. The 2 bytes represent the exponent, which we need to calc 
 				//		the value
@@ -111,8 +108,7 @@ namespace MCP_GUI
 			MyProject.Application.DoEvents();
 
 			double NegCheck, TEMPE;
-			byte[] ReadWordResponse = new byte[2];
-			ReadWordResponse = ReadWord(slaveaddress, Read_Temperature_CMD);
+			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Temperature_CMD);
 			//This will check the for 2 MSBs of array. The 2 bytes represent the exponent, which we need to calc 
 			//		the value
 			//This also checks if it is a neg or pos value
@@ -154,8 +150,7 @@ namespace MCP_GUI
 			MyProject.Application.DoEvents();
 			System.Threading.Thread.Sleep(100);
 
-			byte[] ReadWordResponse = new byte[3];
-			ReadWordResponse = ReadWord(slaveaddress, Read_Iout_CMD);
+			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Iout_CMD);
 			if (ErrorValue >= 0) {
 				//This will check the for 2 MSBs of array. The 2 bytes represent the exponent, which we need to calc 
 				//the value
@@ -195,8 +190,7 @@ namespace MCP_GUI
 			object result;
 			MyProject.Application.DoEvents();
 
-			byte[] ReadWordResponse = new byte[3];
-			ReadWordResponse = ReadWord(slaveaddress, Read_Iout_CMD);
+			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Iout_CMD);
 			//This will check the for 2 MSBs of array. The 2 bytes represent the exponent, which we need to calc 
 			//the value
 			double NegCheck;
@@ -240,8 +234,7 @@ namespace MCP_GUI
 			System.Threading.Thread.Sleep(100);
 
 			double VOUT;
-			byte[] ReadWordResponse = new byte[3];
-			ReadWordResponse = ReadWord(slaveaddress, Read_Vout_CMD);
+			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Vout_CMD);
 			if (ErrorValue >= 0) {
 				VOUT = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);//convert to dec.
 				VOUT = Math.Round(VOUT, 2);
@@ -259,8 +252,7 @@ namespace MCP_GUI
 			MyProject.Application.DoEvents();
 
 			double VOUT;
-			byte[] ReadWordResponse = new byte[3];
-			ReadWordResponse = ReadWord(slaveaddress, Read_Vout_CMD);
+			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Vout_CMD);
 			VOUT = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);//convert to dec.
 			result = "Module Voltage Measurement: " + Conversions.ToString(VOUT) + " V";
 			return result;
@@ -334,8 +326,7 @@ namespace MCP_GUI
 			MyProject.Application.DoEvents();
 			System.Threading.Thread.Sleep(100);
 
-			byte[] STATUS = new byte[2];
-			STATUS = ReadWord(slaveaddress, Status_Word_CMD);
+			byte[] STATUS = ReadWord(slaveaddress, Status_Word_CMD);
 			if (ErrorValue >= 0) {
 				STATUS_RET_DAT0.Text = "0x" + Conversion.Hex(STATUS[1]);
 				STATUS_RETDAT1.Text = "0x" + Conversion.Hex(STATUS[0]);
@@ -362,8 +353,7 @@ namespace MCP_GUI
 			
 			MyProject.Application.DoEvents();
 
-			byte[] STATUS = new byte[2];
-			STATUS = ReadWord(slaveaddress, Status_Word_CMD);
+			byte[] STATUS = ReadWord(slaveaddress, Status_Word_CMD);
 			char[] OTPs;
 			if (STATUS[0]==0) {
 				OTPs = Conversions.ToCharArrayRankOne("No OTP Detected");

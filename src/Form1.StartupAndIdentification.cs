@@ -163,9 +163,7 @@ namespace MCP_GUI
                     CoolX1800 = true;
                 }
 
-                // This array is replaced by ReadBlock's result on the next line.
-                byte[] AllData = new byte[BytesToRead - 1 + 1];
-                AllData = ReadBlock(slaveaddress, Firmware_Revision_CMD, BytesToRead);
+                byte[] AllData = ReadBlock(slaveaddress, Firmware_Revision_CMD, BytesToRead);
 
                 if (ErrorValue >= 0)
                 {
@@ -405,7 +403,7 @@ namespace MCP_GUI
         private void ReadManufacturerID(System.Object sender, EventArgs e)
         {
 
-            byte[] AllData = new byte[8];
+            byte[] AllData;
 
             READMANID_SA_W.Text = string.Empty;
             READMANID_CB.Text = string.Empty;
@@ -461,9 +459,8 @@ namespace MCP_GUI
         /// </summary>
         public char[] READMID()
         {
-            byte[] AllData = new byte[8];
             Application.DoEvents();
-            AllData = ReadBlock(slaveaddress, MFR_ID_CMD, 8);
+            byte[] AllData = ReadBlock(slaveaddress, MFR_ID_CMD, 8);
             return ("Manufacturer ID: " + Strings.Chr(AllData[0]) + Strings.Chr(AllData[1]) + Strings.Chr(AllData[2]) + Strings.Chr(AllData[3]) + Strings.Chr(AllData[4]) + Strings.Chr(AllData[5]) + Strings.Chr(AllData[6]) + Strings.Chr(AllData[7])).ToCharArray();
         }
         #endregion ManufacturerID
@@ -491,7 +488,6 @@ namespace MCP_GUI
             }
             Application.DoEvents();
             System.Threading.Thread.Sleep(100);
-            AllData = new byte[3 + 1];
             AllData = ReadBlock(slaveaddress, MFR_Model_CMD, 4);
 
             if (ErrorValue >= 0)
@@ -513,8 +509,7 @@ namespace MCP_GUI
         public char[] READMODEL()
         {
             Application.DoEvents();
-            byte[] AllData = new byte[3 + 1];
-            AllData = ReadBlock(slaveaddress, MFR_Model_CMD, 4);
+            byte[] AllData = ReadBlock(slaveaddress, MFR_Model_CMD, 4);
             return ("Model ID: " + Strings.Chr(AllData[0]) + Strings.Chr(AllData[1]) + Strings.Chr(AllData[2]) + Strings.Chr(AllData[3])).ToCharArray();
         }
         private void READMANMOD_BOX_Enter(System.Object sender, EventArgs e)
@@ -553,8 +548,7 @@ namespace MCP_GUI
             System.Threading.Thread.Sleep(100);
 
 
-            byte[] AllData = new byte[3 + 1];
-            AllData = ReadBlock(slaveaddress, MFR_Model_CMD, 4);
+            byte[] AllData = ReadBlock(slaveaddress, MFR_Model_CMD, 4);
             if (ErrorValue >= 0)
             {
                 if ((AllData[3] == 54))
@@ -568,9 +562,7 @@ namespace MCP_GUI
                     READFIRM_RETDAT_0.Text = "0x8";
                 }
 
-                // This array is replaced by ReadBlock's result on the next line.
-                byte[] AllData1 = new byte[BytesToRead + 1];
-                AllData1 = ReadBlock(slaveaddress, Firmware_Revision_CMD, BytesToRead);
+                byte[] AllData1 = ReadBlock(slaveaddress, Firmware_Revision_CMD, BytesToRead);
 
                 // A zero revision byte disables its field. The field keeps its cleared text, while
                 // the raw hex is still shown.
@@ -664,8 +656,7 @@ namespace MCP_GUI
         public string READFIRMREV()
         {
             Application.DoEvents();
-            byte[] AllData = new byte[3 + 1];
-            AllData = ReadBlock(slaveaddress, MFR_Model_CMD, 4);
+            byte[] AllData = ReadBlock(slaveaddress, MFR_Model_CMD, 4);
             byte BytesToRead;
 
 
@@ -680,8 +671,7 @@ namespace MCP_GUI
             {
                 BytesToRead = 8;
             }
-            byte[] AllData1 = new byte[BytesToRead + 1];
-            AllData1 = ReadBlock(slaveaddress, Firmware_Revision_CMD, BytesToRead);
+            byte[] AllData1 = ReadBlock(slaveaddress, Firmware_Revision_CMD, BytesToRead);
             if (BytesToRead == 6)
             {
                 FWREV = "Comms: Rev " + Convert.ToString(AllData1[0]) + ", Mod 1: Rev " + Convert.ToString(AllData1[1]) + ", Mod 2: Rev " + Convert.ToString(AllData1[2]) + ", Mod 3: Rev " + Convert.ToString(AllData1[3]) + ", Mod 4: Rev " + Convert.ToString(AllData1[4]) + ", CoolPack: Rev " + Convert.ToString(AllData1[5]);
