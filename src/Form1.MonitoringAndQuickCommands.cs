@@ -43,14 +43,12 @@ namespace MCP_GUI
 		}
 		public object CCOMMREAD()
 		{
-			object result;
 			MyProject.Application.DoEvents();
 
 			byte[] ReadWordResponse = ReadWord(slaveaddress, Ilimit_Trim_CMD);
-			double CURRLIM;
-			CURRLIM = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);
-			result = "Last Current Limit Setting Sent  was " + Conversions.ToString(CURRLIM) + " A";
-			return result;
+			double CurrentLimit;
+			CurrentLimit = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);
+			return "Last Current Limit Setting Sent  was " + Conversions.ToString(CurrentLimit) + " A";
 		}
 
 		private void CURRLIM_BOX_Enter(object sender, System.EventArgs e)
@@ -70,16 +68,16 @@ namespace MCP_GUI
 			MyProject.Application.DoEvents();
 			System.Threading.Thread.Sleep(100);
 
-			double NegCheck, TEMPE;
+			double Scale, TEMPE;
 			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Temperature_CMD);
 			if (ErrorValue >= 0) {
 				//This will check the for 2 MSBs of array. The 2 bytes represent the exponent, which we need to calc 
 				//		the value
 				//This also checks if it is a neg or pos value
-				if ((byte)(ReadWordResponse[1] >> 3) > 15) {
-					NegCheck = Math.Pow(2, (-1 * (32 - (byte)(ReadWordResponse[1] >> 3))));
+				if ((ReadWordResponse[1] >> 3) > 15) {
+					Scale = Math.Pow(2, (-1 * (32 - (ReadWordResponse[1] >> 3))));
 				} else {
-					NegCheck = Math.Pow(2, (double)((byte)(ReadWordResponse[1] >> 3)));
+					Scale = Math.Pow(2, ReadWordResponse[1] >> 3);
 				}
 				TEMPE = (ReadWordResponse[1] * 256) + ReadWordResponse[0];
 				//round off and extract bits 0 to 10
@@ -90,7 +88,7 @@ namespace MCP_GUI
 					//check to see if value is negative, this way we 'know' it can res. to be neg
 					TEMPE = -1 * (2048 - TEMPE);
 				}
-				TEMPE *= NegCheck;
+				TEMPE *= Scale;
 				TEMPE = Math.Round(TEMPE, 2);
 				TEMP.Text = Conversions.ToString(TEMPE) + " C";
 				TEMP_SA_W.Text = "0x" + Conversion.Hex(slaveaddress * 2);
@@ -104,18 +102,17 @@ namespace MCP_GUI
 
 		public object TEMPREAD()
 		{
-			object result;
 			MyProject.Application.DoEvents();
 
-			double NegCheck, TEMPE;
+			double Scale, TEMPE;
 			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Temperature_CMD);
 			//This will check the for 2 MSBs of array. The 2 bytes represent the exponent, which we need to calc 
 			//		the value
 			//This also checks if it is a neg or pos value
-			if ((byte)(ReadWordResponse[1] >> 3) > 15) {
-				NegCheck = Math.Pow(2, (-1 * (32 - (byte)(ReadWordResponse[1] >> 3))));
+			if ((ReadWordResponse[1] >> 3) > 15) {
+				Scale = Math.Pow(2, (-1 * (32 - (ReadWordResponse[1] >> 3))));
 			} else {
-				NegCheck = Math.Pow(2, (double)((byte)(ReadWordResponse[1] >> 3)));
+				Scale = Math.Pow(2, ReadWordResponse[1] >> 3);
 			}
 
 			TEMPE = (ReadWordResponse[1] * 256) + ReadWordResponse[0];
@@ -127,10 +124,9 @@ namespace MCP_GUI
 				//check to see if value is negative, this way we 'know' it can res. to be neg
 				TEMPE = -1 * (2048 - TEMPE);
 			}
-			TEMPE *= NegCheck;
+			TEMPE *= Scale;
 
-			result = "Module Temperature Measurement: " + Conversions.ToString(TEMPE) + " C";
-			return result;
+			return "Module Temperature Measurement: " + Conversions.ToString(TEMPE) + " C";
 		}
 
 		private void READ_TEMP_BOX_Enter(object sender, System.EventArgs e)
@@ -154,12 +150,12 @@ namespace MCP_GUI
 			if (ErrorValue >= 0) {
 				//This will check the for 2 MSBs of array. The 2 bytes represent the exponent, which we need to calc 
 				//the value
-				double NegCheck;
+				double Scale;
 
-				if ((byte)(ReadWordResponse[1] >> 3) > 15) {
-					NegCheck = System.Math.Pow(2, (double)(-1 * (32 - (byte)(ReadWordResponse[1] >> 3))));//check for -ve
+				if ((ReadWordResponse[1] >> 3) > 15) {
+					Scale = System.Math.Pow(2, (-1 * (32 - (ReadWordResponse[1] >> 3))));//check for -ve
 				} else {
-					NegCheck = System.Math.Pow(2, (double)((byte)(ReadWordResponse[1] >> 3)));//check for +ve
+					Scale = System.Math.Pow(2, ReadWordResponse[1] >> 3);//check for +ve
 				}
 
 				double IOUT_VALUE;
@@ -173,7 +169,7 @@ namespace MCP_GUI
 					IOUT_VALUE = -1 * (2048 - IOUT_VALUE);
 				}
 
-				IOUT_VALUE *= NegCheck;
+				IOUT_VALUE *= Scale;
 
 				IOUT_VALUE = Math.Round(IOUT_VALUE, 2);
 				IOUT.Text = Conversions.ToString(IOUT_VALUE) + " A";
@@ -187,34 +183,30 @@ namespace MCP_GUI
 		}
 		public object CURRREAD()
 		{
-			object result;
 			MyProject.Application.DoEvents();
 
 			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Iout_CMD);
 			//This will check the for 2 MSBs of array. The 2 bytes represent the exponent, which we need to calc 
 			//the value
-			double NegCheck;
-			if ((byte)(ReadWordResponse[1] >> 3) > 15) {
-				NegCheck = Math.Pow(2, (-1 * (32 - (byte)(ReadWordResponse[1] >> 3))));//check for -ve
+			double Scale;
+			if ((ReadWordResponse[1] >> 3) > 15) {
+				Scale = Math.Pow(2, (-1 * (32 - (ReadWordResponse[1] >> 3))));//check for -ve
 			} else {
-				NegCheck = Math.Pow(2, (double)((byte)(ReadWordResponse[1] >> 3)));//check for +ve
+				Scale = Math.Pow(2, ReadWordResponse[1] >> 3);//check for +ve
 			}
 
-			double IOUT;
-			IOUT = (ReadWordResponse[1] * 256) + ReadWordResponse[0];
+			double Current;
+			Current = (ReadWordResponse[1] * 256) + ReadWordResponse[0];
 			//round off and extract bits 0 to 10
-			IOUT = Math.Round(IOUT);
-			IOUT = ((long)(IOUT)) & 0x7FF;
+			Current = Math.Round(Current);
+			Current = ((long)(Current)) & 0x7FF;
 
-			if (IOUT > 1023) {
+			if (Current > 1023) {
 				//check to see if value is negative, this way we 'know' it can res. to be neg
-				IOUT = -1 * (2048 - IOUT);
+				Current = -1 * (2048 - Current);
 			}
 
-			double IOUT_STRING;
-			IOUT_STRING = IOUT * NegCheck;
-			result = "Module Current Measurement: " + Conversions.ToString(IOUT_STRING) + " A";
-			return result;
+			return "Module Current Measurement: " + Conversions.ToString(Current * Scale) + " A";
 		}
 
 		private void IOUT_BOX_Enter(object sender, System.EventArgs e)
@@ -233,14 +225,14 @@ namespace MCP_GUI
 			MyProject.Application.DoEvents();
 			System.Threading.Thread.Sleep(100);
 
-			double VOUT;
+			double Voltage;
 			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Vout_CMD);
 			if (ErrorValue >= 0) {
-				VOUT = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);//convert to dec.
-				VOUT = Math.Round(VOUT, 2);
+				Voltage = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);//convert to dec.
+				Voltage = Math.Round(Voltage, 2);
 				VOLT_RET_DATA_0.Text = "0x" + Conversion.Hex(ReadWordResponse[0]);
 				VOLT_RET_DATA_1.Text = "0x" + Conversion.Hex(ReadWordResponse[1]);
-				VOLT.Text = Conversions.ToString(VOUT) + " V";
+				VOLT.Text = Conversions.ToString(Voltage) + " V";
 				VOLT_SA_W.Text = "0x" + Conversion.Hex(slaveaddress * 2);
 				VOLT_CB.Text = "0x" + Conversion.Hex(Read_Vout_CMD);
 				VOLT_SA_R.Text = "0x" + Conversion.Hex(slaveaddress * 2 + 1);
@@ -248,14 +240,12 @@ namespace MCP_GUI
 		}
 		public object VOLTREAD()
 		{
-			object result;
 			MyProject.Application.DoEvents();
 
-			double VOUT;
+			double Voltage;
 			byte[] ReadWordResponse = ReadWord(slaveaddress, Read_Vout_CMD);
-			VOUT = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);//convert to dec.
-			result = "Module Voltage Measurement: " + Conversions.ToString(VOUT) + " V";
-			return result;
+			Voltage = (ReadWordResponse[0] + ReadWordResponse[1] * 256) * (1 / 256.0d);//convert to dec.
+			return "Module Voltage Measurement: " + Conversions.ToString(Voltage) + " V";
 
 		}
 
@@ -266,18 +256,16 @@ namespace MCP_GUI
 
 		public object VOUTMODE()
 		{
-			object result;
 			MyProject.Application.DoEvents();
 			byte VOU = ReadByte(slaveaddress, Vout_Mode_CMD);
 
-			int VMODE;
+			int Exponent;
 			if (VOU > 15) {
-				VMODE = -1 * (32 - VOU);
+				Exponent = -1 * (32 - VOU);
 			} else {
-				VMODE = VOU;
+				Exponent = VOU;
 			}
-			result = "Vout Mode: " + Conversions.ToString(VMODE);
-			return result;
+			return "Vout Mode: " + Conversions.ToString(Exponent);
 		}
 
 		private void Read_Vout_Mode(object sender, System.EventArgs e)
@@ -292,15 +280,15 @@ namespace MCP_GUI
 
 			byte VOU = ReadByte(slaveaddress, Vout_Mode_CMD);
 			if (ErrorValue >= 0) {
-				int VMODE;
+				int Exponent;
 
 				if (VOU > 15) {
-					VMODE = (-1 * (32 - VOU));
+					Exponent = (-1 * (32 - VOU));
 				} else {
-					VMODE = VOU;
+					Exponent = VOU;
 				}
 				VMODE_RET_DATA.Text = "0x" + Conversion.Hex(VOU);
-				VMODE_EX.Text = Conversions.ToString(VMODE);
+				VMODE_EX.Text = Conversions.ToString(Exponent);
 				VMOD_SA_W.Text = "0x" + Conversion.Hex(slaveaddress * 2);
 				VMOD_CB.Text = "0x" + Conversion.Hex(Vout_Mode_CMD);
 				VMODE_SA_R.Text = "0x" + Conversion.Hex(slaveaddress * 2 + 1);
@@ -348,9 +336,6 @@ namespace MCP_GUI
 		}
 		public char[] STATUSWORD()
 		{
-			char[] result;
-			
-			
 			MyProject.Application.DoEvents();
 
 			byte[] STATUS = ReadWord(slaveaddress, Status_Word_CMD);
@@ -366,8 +351,7 @@ namespace MCP_GUI
 			} else {
 				Pgs = Conversions.ToCharArrayRankOne("Power Good Fail");
 			}
-			result = Conversions.ToCharArrayRankOne("Module Status: " + new string(OTPs) + ", " + new string(Pgs));
-			return result;
+			return Conversions.ToCharArrayRankOne("Module Status: " + new string(OTPs) + ", " + new string(Pgs));
 		}
 
 		private void STATUS_BOX_Enter(object sender, System.EventArgs e)
