@@ -242,14 +242,14 @@ namespace MCP_GUI
 		#region "Read Word Function"
 		public byte[] ReadWord(object Slaveaddress, object Command)
 		{
-			byte[] ReadWord = new byte[2];
+			byte[] Word = new byte[2];
 			byte[] Read_Word = new byte[3];
 			int count = 0;
 			do
 			{
 				if ((this.MCP2221 == true))
 				{
-					this.ErrorValue = (short)mcp2221_dll_m.MCP2221.M_Mcp2221_SmbusReadWord(this.DeviceHandle, Conversions.ToByte(Slaveaddress), 1, 1, Conversions.ToByte(Command), ReadWord);
+					this.ErrorValue = (short)mcp2221_dll_m.MCP2221.M_Mcp2221_SmbusReadWord(this.DeviceHandle, Conversions.ToByte(Slaveaddress), 1, 1, Conversions.ToByte(Command), Word);
 					if (ErrorValue == -408)
 					{
 						mcp2221_dll_m.MCP2221.M_Mcp2221_CloseAll();
@@ -270,7 +270,7 @@ namespace MCP_GUI
 						int i = 0;
 						do
 						{
-							ReadWord[i] = Read_Word[i];
+							Word[i] = Read_Word[i];
 							i += 1;
 						} while (i <= 1);
 						this.ErrorValue = 0;
@@ -291,7 +291,7 @@ namespace MCP_GUI
 			if (this.ErrorValue < 0)
 				Interaction.MsgBox("Read Word Error (" + Conversions.ToString(this.ErrorValue) + ")");
 
-			return ReadWord;
+			return Word;
 		}
 		#endregion
 
@@ -345,7 +345,7 @@ namespace MCP_GUI
 		#region "Read Block Function"
 		public byte[] ReadBlock(object Slaveaddress, object Command, object Length)
 		{
-			byte[] ReadBlock = new byte[Conversions.ToInteger(Length) + 1];
+			byte[] RawBlock = new byte[Conversions.ToInteger(Length) + 1];
 			byte[] Read_Block = new byte[Conversions.ToInteger(Operators.SubtractObject(Length, 1)) + 1];
 			int count = 0;
 			int i;
@@ -353,7 +353,7 @@ namespace MCP_GUI
 			{
 				if ((this.MCP2221 == true))
 				{
-					this.ErrorValue = (short)mcp2221_dll_m.MCP2221.M_Mcp2221_SmbusBlockRead(this.DeviceHandle, Conversions.ToByte(Slaveaddress), 1, 1, Conversions.ToByte(Command), Conversions.ToByte(Length), ReadBlock);
+					this.ErrorValue = (short)mcp2221_dll_m.MCP2221.M_Mcp2221_SmbusBlockRead(this.DeviceHandle, Conversions.ToByte(Slaveaddress), 1, 1, Conversions.ToByte(Command), Conversions.ToByte(Length), RawBlock);
 					if (ErrorValue == -408)
 					{
 						mcp2221_dll_m.MCP2221.M_Mcp2221_CloseAll();
@@ -370,17 +370,17 @@ namespace MCP_GUI
 					int last = Conversions.ToInteger(Operators.SubtractObject(Length, 1));
 					for (i = 0; i <= last; i += 1)
 					{
-						Read_Block[i] = ReadBlock[i];
+						Read_Block[i] = RawBlock[i];
 					}
 				}
 				else if ((PICKIT == true))
 				{
-					if ((PICkitS.I2CM.Read(Conversions.ToByte(Operators.MultiplyObject(Slaveaddress, 2)), Conversions.ToByte(Command), Conversions.ToByte(Operators.AddObject(Length, 1)), ref ReadBlock, ref Ret_Data)))
+					if ((PICkitS.I2CM.Read(Conversions.ToByte(Operators.MultiplyObject(Slaveaddress, 2)), Conversions.ToByte(Command), Conversions.ToByte(Operators.AddObject(Length, 1)), ref RawBlock, ref Ret_Data)))
 					{
 						int last = Conversions.ToInteger(Operators.SubtractObject(Length, 1));
 						for (i = 0; i <= last; i += 1)
 						{
-							Read_Block[i] = ReadBlock[i + 1];
+							Read_Block[i] = RawBlock[i + 1];
 						}
 						this.ErrorValue = 0;
 					}

@@ -41,7 +41,7 @@ namespace MCP_GUI
             //Check for MCP2221
             int VID = 0x04D8, PID = 0x00DD;
             byte ReadValue = 0;
-            byte[] str_SerialNum = new byte[2];
+            byte[] Read_Byte = new byte[2];
 
                 uint Devs = 0; //Initialized 0
                 mcp2221_dll_m.MCP2221.M_Mcp2221_GetConnectedDevices((uint)VID, (uint)PID, ref Devs);
@@ -97,9 +97,9 @@ namespace MCP_GUI
                     {
                         // The PICkit read takes the 8-bit bus address, so the 7-bit address is
                         // doubled, e.g. 0x50 becomes 0xA0.
-                        if (PICkitS.I2CM.Read((byte)(slaveaddress * 2), Module_ID_CMD, 2, ref str_SerialNum, ref Ret_Data))
+                        if (PICkitS.I2CM.Read((byte)(slaveaddress * 2), Module_ID_CMD, 2, ref Read_Byte, ref Ret_Data))
                         {
-                            ReadValue = str_SerialNum[0];
+                            ReadValue = Read_Byte[0];
                             ErrorValue = 0;
                         }
                         else
@@ -282,13 +282,11 @@ namespace MCP_GUI
                         else
                         {
                             string[] ModData = null;
-                            byte newvalue;
-                            // The counter is a byte. An ID that no line matches took the blank
-                            // branch above.
-                            var loopTo = (byte)(lines.Length - 1);
-                            for (newvalue = 0; newvalue <= loopTo; newvalue = (byte)(newvalue + 1))
+                            int LineIndex;
+                            // An ID that no line matches took the blank branch above.
+                            for (LineIndex = 0; LineIndex <= lines.Length - 1; LineIndex++)
                             {
-                                ModData = lines[newvalue].Split(new char[] { ',' });
+                                ModData = lines[LineIndex].Split(',');
                                 // Val reads the leading number of field 0, so surrounding spaces
                                 // or trailing text do not stop the match.
                                 if (Conversion.Val(ModData[0]) == Module)
@@ -721,11 +719,10 @@ namespace MCP_GUI
                 else
                 {
                     string[] ModData = null;
-                    byte newvalue;
-                    var loopTo = (byte)(lines.Length - 1);
-                    for (newvalue = 0; newvalue <= loopTo; newvalue = (byte)(newvalue + 1))
+                    int LineIndex;
+                    for (LineIndex = 0; LineIndex <= lines.Length - 1; LineIndex++)
                     {
-                        ModData = lines[newvalue].Split(new char[] { ',' });
+                        ModData = lines[LineIndex].Split(',');
                         if (Conversion.Val(ModData[0]) == RetVal)
                             break;
                     }
