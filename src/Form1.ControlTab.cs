@@ -625,7 +625,6 @@ Disable output = 0x00
         public object VCOMMWRITE(double vout_limit)
         {
             My.MyProject.Application.DoEvents();
-            object VCOMMW;
             byte value, i;
             byte[] VoutComm;
             value = ReadByte(slaveaddress, Module_ID_CMD);
@@ -639,17 +638,15 @@ Disable output = 0x00
 
             if (i < lines.Length && vout_limit <= Conversions.ToDouble(line[3]) && vout_limit >= Conversions.ToDouble(line[2]))
             {
-                VoutComm = BitConverter.GetBytes((short)Math.Round(Conversion.Val(vout_limit) / 0.00390625));
+                VoutComm = BitConverter.GetBytes((short)Math.Round(vout_limit / 0.00390625));
             }
             else
             {
-                VCOMMW = Conversions.ToString(vout_limit) + " V is not a Valid Voltage Setting for this Module";
-                return VCOMMW;
+                return Conversions.ToString(vout_limit) + " V is not a Valid Voltage Setting for this Module";
             }
 
             WriteWord(slaveaddress, Vout_Command_CMD, VoutComm);
-            VCOMMW = "Output Voltage set to " + Conversions.ToString(vout_limit) + " V";
-            return VCOMMW;
+            return "Output Voltage set to " + Conversions.ToString(vout_limit) + " V";
         }
 
         private void Vout_Read_Click(object sender, EventArgs e)
@@ -763,7 +760,6 @@ The VOUT COMMAND command is used to explicitly set the output voltage of the sel
         public object CCOMMWRITE(double current_limit)
         {
             My.MyProject.Application.DoEvents();
-            object CCOMMW;
             byte value, i;
             byte[] CurrLim;
             double Max_Current = default;
@@ -787,17 +783,15 @@ The VOUT COMMAND command is used to explicitly set the output voltage of the sel
 
             if (i < lines.Length & current_limit >= 0 & current_limit <= Max_Current)
             {
-                CurrLim = BitConverter.GetBytes((short)Math.Round(Conversion.Val(current_limit) / 0.00390625));
+                CurrLim = BitConverter.GetBytes((short)Math.Round(current_limit / 0.00390625));
             }
             else
             {
-                CCOMMW = Conversions.ToString(current_limit) + " A is not a valid Current Limit Settiing for this Module";
-                return CCOMMW;
+                return Conversions.ToString(current_limit) + " A is not a valid Current Limit Settiing for this Module";
             }
 
             WriteWord(slaveaddress, Ilimit_Trim_CMD, CurrLim);
-            CCOMMW = "Current Limit of Module is set to " + Conversions.ToString(current_limit) + "A";
-            return CCOMMW;
+            return "Current Limit of Module is set to " + Conversions.ToString(current_limit) + "A";
         }
     }
 }
