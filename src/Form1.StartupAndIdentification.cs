@@ -21,11 +21,11 @@ namespace MCP_GUI
         public void GUI_Load(object sender, EventArgs e)
         {
             //Set up and readout Model CSV file.
-            fileReader = Microsoft.VisualBasic.FileIO.FileSystem.ReadAllText(System.Windows.Forms.Application.StartupPath + "\\Models.txt");
+            fileText = Microsoft.VisualBasic.FileIO.FileSystem.ReadAllText(System.Windows.Forms.Application.StartupPath + "\\Models.txt");
             // Splitting on both '\n' and '\r' with RemoveEmptyEntries accepts CRLF or LF line
             // endings, so each entry in lines is one comma-separated model record with the module
             // ID in field 0.
-            lines = fileReader.Split("\n\r".ToCharArray(), System.StringSplitOptions.RemoveEmptyEntries);
+            lines = fileText.Split("\n\r".ToCharArray(), System.StringSplitOptions.RemoveEmptyEntries);
 
             //check for PICKIT - Returns true it PICKIT available and is configured as an I2C master
             if (PICkitS.Device.Initialize_PICkitSerial())
@@ -263,7 +263,7 @@ namespace MCP_GUI
 
                     if (ErrorValue >= 0)
                     {
-                        //Read CVS Data and fill out all the module summaries
+                        //Read CSV Data and fill out all the module summaries
                         if ((Module == 0 | Module == 16 | !Array.Exists(lines, l => Conversion.Val(l.Split(',')[0]) == Module)))
                         {
                             modsum1.Text = "";

@@ -843,42 +843,16 @@ namespace MCP_GUI
     private ComboBox _Combo_Page_3;
     [AccessedThroughProperty("Combo_Page_2")]
     private ComboBox _Combo_Page_2;
-    /// <summary>
-    /// Defaults to IntPtr.Zero, so it holds no device handle until something assigns one.
-    /// </summary>
     private IntPtr DeviceHandle;
-    /// <summary>
-    /// Both fields are 16-bit signed and default to 0 until assigned.
-    /// </summary>
     private short ErrorValue;
     private short Paged_Slot;
-    /// <summary>
-    /// Both are null until assigned, so code reading them before a file is loaded has no text or
-    /// lines to work on.
-    /// </summary>
-    private string fileReader;
+    private string fileText;
     private string[] lines;
-    /// <summary>
-    /// Stored as a byte, so it holds 0 to 255 and defaults to 0.
-    /// </summary>
     private byte slaveaddress;
-    /// <summary>
-    /// The two adapter flags both default to false. Until one is set, neither adapter counts as
-    /// selected.
-    /// </summary>
     private bool PICKIT;
     private bool MCP2221;
-    /// <summary>
-    /// Null until assigned.
-    /// </summary>
     private string Ret_Data;
-    /// <summary>
-    /// Null until an array is assigned, so indexing it earlier throws.
-    /// </summary>
     private byte[] Manufacturer_Model;
-    /// <summary>
-    /// Both module-type flags default to false.
-    /// </summary>
     private bool CoolX1800;
     private bool CoolX600;
     /// <summary>
