@@ -39,12 +39,12 @@ namespace MCP_GUI
             }
 
             //Check for MCP2221
-            int VID = 0x04D8, PID = 0x00DD;
+            uint VID = 0x04D8, PID = 0x00DD;
             byte ReadValue = 0;
             byte[] Read_Byte = new byte[2];
 
                 uint Devs = 0; //Initialized 0
-                mcp2221_dll_m.MCP2221.M_Mcp2221_GetConnectedDevices((uint)VID, (uint)PID, ref Devs);
+                mcp2221_dll_m.MCP2221.M_Mcp2221_GetConnectedDevices(VID, PID, ref Devs);
                 // Only exactly one connected MCP2221 counts as found. Zero or several leave
                 // MCP2221 false.
                 if (Devs == 1)
@@ -73,7 +73,7 @@ namespace MCP_GUI
                 // Any handles already open are closed first so that index 0 can be opened here.
                 // The handle is kept for the whole session.
                 mcp2221_dll_m.MCP2221.M_Mcp2221_CloseAll();
-                DeviceHandle = mcp2221_dll_m.MCP2221.M_Mcp2221_OpenByIndex((uint)VID, (uint)PID, 0);
+                DeviceHandle = mcp2221_dll_m.MCP2221.M_Mcp2221_OpenByIndex(VID, PID, 0);
             }
             else if (PICKIT)            //If using PICKIT need to configure as i2c master
                 PICkitS.I2CM.Configure_PICkitSerial_For_I2CMaster();
